@@ -1,0 +1,64 @@
+using System.Drawing.Printing;
+using IDIS2015.Printer;
+using IDIS2015.Printer.Dot;
+using CommonModule;
+using IniFileControl;
+
+
+namespace IDIS2015.Printer.Dot.Hokkaido
+{
+	/// <summary>
+	/// 検査記録票 北海道でｺｯﾀ･ﾄﾗｯｸの時に使われるｺｯﾀ･ﾄﾗｯｸの１枚目
+	/// </summary>
+    public class Normal : NormalDot
+	{
+		/// <summary>
+		/// Parameterless constructor keeps base defaults.
+		/// </summary>
+		public Normal() : base() { }
+        /// <summary>
+        /// The paper position name picks the base layout before these processes replace defaults.
+        /// </summary>
+        public Normal(MainForm _pForm)
+            : base(_pForm, _pForm.Info.PaperType.PosName)
+		{
+			carInfoP = new CarInfoProcess1(pForm.Info.PrintSet.印字);										// 車台番号、車名・型式
+			elementInfoP = new ElementInfoProcess1();					// 新規検査事項
+			// Second car-type, private/business, model-class and fuel processes match this
+			// region's other sheets.
+			carTypeP = new CarTypeProcess2();             				// 自動車の種類
+			privateBusinessP = new PrivateBusinessProcess2();    		// 自家用事業用の別
+			modelCrassficationP = new ModelClassficationProcess2();		// 原動機型式・類別
+			carUseP = new CarUseProcess1();								// 自動車の用途
+			vehicleBodyP = new VehicleBodyProcess1();							// 車体の形状
+			MakerNameP = new MakerNameProcess1();						// メーカー名
+			fuelTypeP = new FuelTypeProcess2();                			// 燃料装置
+			sideSlipP = new SideSlipProcess1();              			// テスターの読み
+			weightP = new WeightProcess1(pForm.Info.PrintSet.印字); 
+            // Brake unit and ratio marks are fixed to "○".
+            mainBrakeP = new MainBrakeProcess1(pForm.Info.PrintSet.印字) { 制動力単位 = "○", 制動力割合 = "○" };        			// 制動力
+            parkingBrakeP = new ParkingBrakeProcess1() { 制動力単位 = "○", 制動力割合 = "○" };        			// 駐車場制動力
+			speedMeterP = new SpeedMeterProcess1();            			// スピードメータ
+			// Unlike other regions' Normal sheets, this one prints the speedometer light, dashed
+			// per the flag.
+			speedLightP = new SpeedLightProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };            			// 速度計照明装置
+			headLightKindP = new HeadLightKindProcess3() { ｶｯﾄｵﾌ無し印字 = pForm.Info.PrintSet.印字.カットオフ無し.有無 };     			// 前照灯種別(ポジション、メイン)
+			headLightP = new HeadLightProcess1();              			// 前照灯
+
+            // The first fog-lamp process is used here, while this region's Business and Track
+            // sheets use the second.
+            fogP = new FogProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };//フォグランプ
+
+			cohcP = new COHCProcess1();                      			// ＣＯ・ＨＣ試験
+			opashiP = new OpashiProcess1();                  			// マスキング量試験
+			carbonP = new CarbonProcess1();                 				// 黒煙試験
+
+            // Horn and noise items follow the visual-check and dashed-line flags.
+            hornP = new HornProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };                      			// 警音器試験
+            runNoiseP = new RunNoiseProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };                 			// 騒音試験
+            mufflerNoiseP = new MufflerNoiseProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };               			// マフラー騒音試験
+			indicatorSwingP = new IndicatorSwingProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };              			// 指示計振れ特性試験
+			tireSwingP = new TireSwingProcess1();
+		}
+	}
+}

@@ -1,0 +1,62 @@
+using System.Drawing.Printing;
+using IDIS2015.Printer;
+using IDIS2015.Printer.Dot;
+using CommonModule;
+using IniFileControl;
+
+
+namespace IDIS2015.Printer.Dot.Hokkaido
+{
+	/// <summary>
+	/// 検査記録票フルパターン
+	/// </summary>
+    public class Track : TrackDot
+	{
+		/// <summary>
+		/// Parameterless constructor keeps base defaults.
+		/// </summary>
+		public Track() : base() { }
+        /// <summary>
+        /// The paper position name selects the base truck layout before the processes are set.
+        /// </summary>
+        public Track(MainForm _pForm)
+            : base(_pForm, _pForm.Info.PaperType.PosName)
+		{
+			carInfoP = new CarInfoProcess1(pForm.Info.PrintSet.印字);										// 車台番号、車名・型式
+			elementInfoP = new ElementInfoProcess1();					// 新規検査事項
+			// Second car-type, private/business, model-class and fuel processes match this
+			// region's other sheets.
+			carTypeP = new CarTypeProcess2();             				// 自動車の種類
+			privateBusinessP = new PrivateBusinessProcess2();    		// 自家用事業用の別
+			modelCrassficationP = new ModelClassficationProcess2();		// 原動機型式・類別
+			carUseP = new CarUseProcess1();								// 自動車の用途
+			vehicleBodyP = new VehicleBodyProcess1();								// 車体の形状
+			MakerNameP = new MakerNameProcess1();						// メーカー名
+			fuelTypeP = new FuelTypeProcess2();                			// 燃料装置
+			sideSlipP = new SideSlipProcess1();              			// テスターの読み
+			weightP = new WeightProcess1(pForm.Info.PrintSet.印字); 
+            // Brake unit and ratio marks are fixed to "○".
+            mainBrakeP = new MainBrakeProcess1(pForm.Info.PrintSet.印字) { 制動力単位 = "○", 制動力割合 = "○" };        			// 制動力
+            parkingBrakeP = new ParkingBrakeProcess1() { 制動力単位 = "○", 制動力割合 = "○" };        			// 駐車場制動力
+			speedMeterP = new SpeedMeterProcess1();            			// スピードメータ
+			speedLightP = new SpeedLightProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };            			// 速度計照明装置
+			// Cut-off-less headlight output follows the print settings flag.
+			headLightKindP = new HeadLightKindProcess3() { ｶｯﾄｵﾌ無し印字 = pForm.Info.PrintSet.印字.カットオフ無し.有無 };     			// 前照灯種別(ポジション、メイン)
+			headLightP = new HeadLightProcess1();              			// 前照灯
+
+            // The second fog-lamp process matches this region's Business sheet.
+            fogP = new FogProcess2() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };                   			// フォグランプ
+
+			cohcP = new COHCProcess1();                      			// ＣＯ・ＨＣ試験
+			opashiP = new OpashiProcess1();                  			// マスキング量試験
+			carbonP = new CarbonProcess1();                 				// 黒煙試験
+
+            // Horn and noise items follow the visual-check and dashed-line flags.
+            hornP = new HornProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };                      			// 警音器試験
+            runNoiseP = new RunNoiseProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };                 			// 騒音試験
+            mufflerNoiseP = new MufflerNoiseProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };               			// マフラー騒音試験
+			indicatorSwingP = new IndicatorSwingProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };              			// 指示計振れ特性試験
+			tireSwingP = new TireSwingProcess1();
+		}
+	}
+}

@@ -1,0 +1,68 @@
+using System.Drawing.Printing;
+using IDIS2015.Printer;
+using IDIS2015.Printer.Dot;
+using CommonModule;
+using IniFileControl;
+
+
+namespace IDIS2015.Printer.Dot.Iwate
+{
+	/// <summary>
+	/// Business sheet layout for this region; it keeps the base layout and swaps in the per-item
+	/// print processes chosen below.
+	/// </summary>
+	public class Business : BusinessDot
+	{
+		/// <summary>
+		/// Parameterless constructor leaves every process field as the base class sets it.
+		/// </summary>
+		public Business() : base() {
+		}
+        /// <summary>
+        /// The paper position name from the form's paper settings picks the base layout; the
+        /// processes below are assigned only after the base constructor has run.
+        /// </summary>
+        public Business(MainForm _pForm)
+            : base(_pForm, _pForm.Info.PaperType.PosName)
+		{
+			carInfoP = new CarInfoProcess1(pForm.Info.PrintSet.印字);										// 車台番号、車名・型式
+			elementInfoP = new ElementInfoProcess1();					// 新規検査事項
+			carTypeP = new CarTypeProcess1();             				// 自動車の種類
+			privateBusinessP = new PrivateBusinessProcess1();    			// 自家用事業用の別
+			modelCrassficationP = new ModelClassficationProcess1();			// 原動機型式・類別
+			carUseP = new CarUseProcess1();								// 自動車の用途
+			vehicleBodyP = new VehicleBodyProcess1();							// 車体の形状
+			MakerNameP = new MakerNameProcess1();						// メーカー名
+			fuelTypeP = new FuelTypeProcess1();                			// 燃料装置
+			// This layout uses the second side-slip process, unlike the Normal sheet of the same
+			// region.
+			sideSlipP = new SideSlipProcess2();              			// テスターの読み
+			weightP = new WeightProcess1(pForm.Info.PrintSet.印字);
+            // Brake unit and ratio marks are fixed to "○" here rather than taken from print
+            // settings.
+            mainBrakeP = new MainBrakeProcess1(pForm.Info.PrintSet.印字) { 制動力単位 = "○", 制動力割合 = "○" };           			// 制動力
+            parkingBrakeP = new ParkingBrakeProcess1() { 制動力単位 = "○", 制動力割合 = "○" };        			// 駐車場制動力
+			speedMeterP = new SpeedMeterProcess1();            			// スピードメータ
+			speedLightP = new SpeedLightProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };            			// 速度計照明装置
+
+			// Whether a headlight with no cut-off is printed follows the print settings' cut-off
+			// flag.
+			headLightKindP = new HeadLightKindProcess3() { ｶｯﾄｵﾌ無し印字 = pForm.Info.PrintSet.印字.カットオフ無し.有無 };     			// 前照灯種別(ポジション、メイン)
+			headLightP = new HeadLightProcess1();              			// 前照灯
+
+			fogP = new FogProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };                   			// フォグランプ
+
+			cohcP = new COHCProcess1();                      			// ＣＯ・ＨＣ試験
+			opashiP = new OpashiProcess1();                  			// マスキング量試験
+			carbonP = new CarbonProcess1();                 				// 黒煙試験
+
+            // Visual-check marks and dashed lines for the noise items follow the other-settings
+            // flags, so changing those flags changes all of these items together.
+            hornP = new HornProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };                      			// 警音器試験
+            runNoiseP = new RunNoiseProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };                 			// 騒音試験
+            mufflerNoiseP = new MufflerNoiseProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };               			// マフラー騒音試験
+			indicatorSwingP = new IndicatorSwingProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };              			// 指示計振れ特性試験
+			tireSwingP = new TireSwingProcess1();
+		}
+	}
+}

@@ -1,0 +1,52 @@
+namespace IDIS2015.Printer.Dot.Niigata
+{
+    /// <summary>
+    /// Niigata layout for trucks. Its routine choices are identical to Niigata Business and Normal.
+    /// </summary>
+    public class Track : TrackDot
+    {
+        /// <summary>
+        /// Assigns no print routine. The item fields keep whatever the base class leaves in them.
+        /// </summary>
+        public Track()
+        {
+        }
+        /// <summary>
+        /// The base reads the paper position name from Info.PaperType, which must be set first.
+        /// </summary>
+        public Track(MainForm _pForm)
+            : base(_pForm,_pForm.Info.PaperType.PosName)
+        {
+            carInfoP = new CarInfoProcess1(pForm.Info.PrintSet.印字);
+            elementInfoP = new ElementInfoProcess1();
+            carTypeP = new CarTypeProcess1();
+            privateBusinessP = new PrivateBusinessProcess1();
+            modelCrassficationP = new ModelClassficationProcess1();
+            carUseP = new CarUseProcess1();
+            vehicleBodyP = new VehicleBodyProcess1();
+            MakerNameP = new MakerNameProcess1();
+            fuelTypeP = new FuelTypeProcess1();
+            sideSlipP = new SideSlipProcess1();
+            weightP = new WeightProcess1(pForm.Info.PrintSet.印字);
+            // Brake force unit and ratio are printed as "○", as in every Niigata layout.
+            mainBrakeP = new MainBrakeProcess1(pForm.Info.PrintSet.印字) { 制動力単位 = "○", 制動力割合 = "○" };
+            parkingBrakeP = new ParkingBrakeProcess1() { 制動力単位 = "○", 制動力割合 = "○" };
+            speedMeterP = new SpeedMeterProcess1();
+            speedLightP = new SpeedLightProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };
+            // Routine 3 takes the "no cut-off" setting, so a change to that setting also affects
+            // truck sheets.
+            headLightKindP = new HeadLightKindProcess3() { ｶｯﾄｵﾌ無し印字 = pForm.Info.PrintSet.印字.カットオフ無し.有無 };
+            headLightP = new HeadLightProcess1();
+            // Fog routine 1 takes the dashed-line flag; Kouchi uses routine 2 instead.
+            fogP = new FogProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };
+            cohcP = new COHCProcess1();
+            opashiP = new OpashiProcess1();
+            carbonP = new CarbonProcess1();
+            hornP = new HornProcess1(){視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無};
+            runNoiseP = new RunNoiseProcess1(){視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無};
+            mufflerNoiseP = new MufflerNoiseProcess1(){視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無};
+            indicatorSwingP = new IndicatorSwingProcess1(){破線印字 = pForm.Info.OtherSet.破線印字.有無};
+            tireSwingP = new TireSwingProcess1();
+        }
+    }
+}

@@ -1,0 +1,53 @@
+namespace IDIS2015.Printer.Dot.NorbeVikAichi
+{
+    /// <summary>
+    /// ドットプリンタ用構造変更記録作成クラス
+    /// </summary>
+    public class Track : TrackDot
+    {
+        /// <summary>
+        /// Assigns no print processes, so each item keeps whatever the base class gives it. Only
+        /// the MainForm overload below fills them in.
+        /// </summary>
+        public Track() : base() { }
+        /// <summary>
+        /// The base constructor runs first and gets the paper position name. This body then picks
+        /// one process per printed item.
+        /// </summary>
+        public Track(MainForm _pForm) : base(_pForm, _pForm.Info.PaperType.PosName)
+        {
+            carInfoP = new CarInfoProcess1(pForm.Info.PrintSet.印字);
+            elementInfoP = new ElementInfoProcess1();
+            carTypeP = new CarTypeProcess1();
+            privateBusinessP = new PrivateBusinessProcess1();
+            modelCrassficationP = new ModelClassficationProcess1();
+            carUseP = new CarUseProcess1();
+            vehicleBodyP = new VehicleBodyProcess1();
+            MakerNameP = new MakerNameProcess1();
+            fuelTypeP = new FuelTypeProcess1();
+            sideSlipP = new SideSlipProcess1();
+            weightP = new WeightProcess1(pForm.Info.PrintSet.印字);
+            // Main and parking brake both set 制動力単位 and 制動力割合 to "○". Keep the two in step if one
+            // is changed.
+            mainBrakeP = new MainBrakeProcess1(pForm.Info.PrintSet.印字) { 制動力単位 = "○", 制動力割合 = "○" };
+            parkingBrakeP = new ParkingBrakeProcess1() { 制動力単位 = "○", 制動力割合 = "○" };
+            speedMeterP = new SpeedMeterProcess1();
+            // The truck record prints the speed light with the dashed-line setting, unlike Normal,
+            // which uses NothingProcess.
+            speedLightP = new SpeedLightProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };
+            headLightKindP = new HeadLightKindProcess3() { ｶｯﾄｵﾌ無し印字 = pForm.Info.PrintSet.印字.カットオフ無し.有無 };
+            headLightP = new HeadLightProcess1();
+            fogP = new FogProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };
+            cohcP = new COHCProcess1();
+            // The 1 variants here differ from Normal, which uses OpashiProcess2 and
+            // CarbonProcess2.
+            opashiP = new OpashiProcess1();
+            carbonP = new CarbonProcess1();
+            hornP = new HornProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };
+            runNoiseP = new RunNoiseProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };
+            mufflerNoiseP = new MufflerNoiseProcess1() { 視認印字 = pForm.Info.OtherSet.視認印字.設定, 破線印字 = pForm.Info.OtherSet.破線印字.有無 };
+            indicatorSwingP = new IndicatorSwingProcess1() { 破線印字 = pForm.Info.OtherSet.破線印字.有無 };
+            tireSwingP = new TireSwingProcess1();
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace XmlFileControl
+{
+    public class IPInformationEx : IPInformation
+    {
+        [XmlElement]
+        public SettingStringValue 店舗番号 { get; set; }
+        public IPInformationEx()
+        {
+            店舗番号 = new SettingStringValue();
+        }
+
+        /// <summary>
+        /// Stores the given text as the store number; the base IPInformation members keep their
+        /// defaults.
+        /// </summary>
+        public IPInformationEx( string 設定)
+        {
+            店舗番号 = new SettingStringValue();
+            店舗番号.設定 = 設定;
+        }
+        public IPInformationEx( IPInformationEx ipi ) :base(ipi)
+        {
+            // Shares the same SettingStringValue instance as ipi, so changing one store number
+            // changes the other.
+            店舗番号 = ipi.店舗番号;
+        }
+    }
+}
