@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using ZalreVan.Common;
 using DataBase = IDIS2015Common.設定データ;
-using VehicleData = IDIS2015Common.車両データ;
+using 車両データ = IDIS2015Common.車両データ;
 using System.Text.RegularExpressions;
 
 namespace XmlFileControl
@@ -444,7 +444,7 @@ namespace XmlFileControl
 
             decimal hs, hf;
 
-            if (VehicleData.FRGet(axis) == "F")
+            if (車両データ.FRGet(axis) == "F")
             {
                 hs = 基準.左右差.前輪.保安基準;
                 hf = 基準.左右差.前輪.社内基準;
@@ -510,7 +510,7 @@ namespace XmlFileControl
             // and rear.
             if (!Regex.IsMatch(body, "トレーラ|トレラ"))
             {
-                if (VehicleData.FRGet(axis) == "F") //前軸
+                if (車両データ.FRGet(axis) == "F") //前軸
                 {
                     hs = 基準.左右和.前輪.保安基準;
                     hf = 基準.左右和.前輪.社内基準;

@@ -1,7 +1,7 @@
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using VehicleData = IDIS2015Common.車両データ;
+using 車両データ = IDIS2015Common.車両データ;
 using System.Text.RegularExpressions;
 
 namespace XmlFileControl
@@ -66,7 +66,7 @@ namespace XmlFileControl
                     // non-trailer, since a trailer carries no driver.
                     if (add && !Regex.IsMatch(body, "トレーラ|トレラ") && work > 0)
                     {
-                        work += VehicleData.人重量;
+                        work += 車両データ.人重量;
                     }
                     break;
 
@@ -89,7 +89,7 @@ namespace XmlFileControl
 
                     if (add && !Regex.IsMatch(body, "トレーラ|トレラ") && work > 0)
                     {
-                        work += VehicleData.人重量;
+                        work += 車両データ.人重量;
                     }
                     break;
             }
