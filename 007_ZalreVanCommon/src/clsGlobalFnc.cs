@@ -107,7 +107,8 @@ namespace ZalreVan.Common
         {
             if (!File.Exists(path)) return new UTF8Encoding(false);
             byte[] data = File.ReadAllBytes(path);
-            if (data.Length >= 2 && (data[0] == 0xFF && data[1] == 0xFE || data[0] == 0xFE && data[1] == 0xFF)) return Encoding.Unicode;
+            if (data.Length >= 2 && data[0] == 0xFF && data[1] == 0xFE) return Encoding.Unicode;
+            if (data.Length >= 2 && data[0] == 0xFE && data[1] == 0xFF) return Encoding.BigEndianUnicode;
             try
             {
                 new UTF8Encoding(false, true).GetString(data);
@@ -172,9 +173,9 @@ namespace ZalreVan.Common
             {
                 if (!File.Exists(path)) return null;
                 var serializer = new XmlSerializer(type);
-                using (var reader = new StreamReader(path, true))
+                using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read))
                 {
-                    return serializer.Deserialize(reader) as clsXmlBaseObject;
+                    return serializer.Deserialize(stream) as clsXmlBaseObject;
                 }
             }
             catch (Exception)

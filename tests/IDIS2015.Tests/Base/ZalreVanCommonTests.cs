@@ -29,5 +29,30 @@ namespace IDIS2015.Tests.Base
             Assert.Equal("がっこう", "ｶﾞｯｺｳ".ToKatakanaUp().ToHiragana());
             Assert.Equal("ｶﾞｯｺｳﾊﾟ", "がっこうぱ".ToKatakana().ToKatakanaDown());
         }
+
+        public class 測定値 : clsXmlBaseObject
+        {
+            public string 名称 { get; set; }
+            public decimal 値 { get; set; }
+        }
+
+        [Fact]
+        public void XmlSerialize_RoundTripsASubclassAndAMissingFileReadsAsNull()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            try
+            {
+                Assert.True(new 測定値 { 名称 = "ブレーキ", 値 = -1.25m }.Serialize(dir, "測定値.xml"));
+                var read = (測定値)new 測定値().DeSerialize(dir, "測定値.xml");
+                Assert.Equal("ブレーキ", read.名称);
+                Assert.Equal(-1.25m, read.値);
+                Assert.Equal(dir, read.Directory);
+                Assert.Null(new 測定値().DeSerialize(dir, "無い.xml"));
+            }
+            finally
+            {
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            }
+        }
     }
 }
