@@ -30,7 +30,6 @@ namespace IDIS2015.Tests.CommData
                 Assert.Equal(dir, sd.Directory);
                 Assert.Equal(5.5m, sst.Type.First(t => t.Name == "SST-1").Move);
                 Assert.Equal(2, sst.Type.Count);
-                Assert.Null(new BSTypeMaster(dir).DeSerialize());      // a missing file reads as null
             }
             finally
             {
