@@ -338,12 +338,12 @@ namespace IDIS2015
             {
                 testState = recvData.ERR;
 
-                if (recvData.State == (byte)STATE.データ受信)
+                if (recvData.State == オパシ.状態.待機_校正_暖機)
                 {
 
                     pForm.SMessageBar.MessageChange(排出ガス.オパシ状態表示詳細[recvData.ERR]);
                 }
-                if (recvData.ERR == (byte)STATE.プローブ接続検出)
+                if (recvData.ERR == オパシ.ERR.測定可能)
                 {
                     stutsAction[stutsCount = 2]();
                 }
@@ -352,7 +352,7 @@ namespace IDIS2015
             {
                 // Probe detection advances to the countdown only in the non-easy modes. In easy
                 // mode (testMode 1) the operator has to press OK instead.
-                if (testMode != 1 && recvData.ERR == (byte)STATE.プローブ接続検出)
+                if (testMode != 1 && recvData.ERR == オパシ.ERR.測定可能)
                 {
                     stutsAction[stutsCount = 4]();
                 }
@@ -362,7 +362,7 @@ namespace IDIS2015
                 testValue.ResultSet(recvData.MeasuresData);
                 TestValueSet(testValue);
 
-                if (recvData.State == (int)STATE.最終データ受信)
+                if (recvData.State == オパシ.状態.最終データ)
                 {
                     stutsAction[stutsCount = 8]();
                 }

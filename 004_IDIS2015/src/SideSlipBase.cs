@@ -235,8 +235,8 @@ namespace IDIS2015
                     // The raw board readings are stored into the zero calibration entries before
                     // conversion, so the conversion always uses the latest readings.
                     SSTData sdata = (SSTData)data.MeasuresData;
-                    calZeroR.ADValue = sdata.PotentionGet((int)SSTData.SSTChannel.右);
-                    calZeroL.ADValue = sdata.PotentionGet((int)SSTData.SSTChannel.左);
+                    calZeroR.ADValue = sdata.PotentionGet(設定データ.サイスリ種類.右);
+                    calZeroL.ADValue = sdata.PotentionGet(設定データ.サイスリ種類.左);
                     // The converted value is rounded to one decimal place before it is held or
                     // compared with the return range.
                     decimal sValueR = clsGlobalFnc.Rounding(pForm.Info.CalibrationSet.SideSlip.Right.ValueConvert((decimal)calZeroR.ADValue, pForm.Info.SstType), 1, 1);

@@ -342,8 +342,8 @@ namespace IDIS2015
 						{
 							// Both sides are written before Serialize, so the file always holds a
 							// matching left/right pair.
-							pForm.Info.CalibrationSet.SideSlip.LeftRightGet(dirL).ZeroSpanGet(設定単位.ゼロ点).Value = adL;
-							pForm.Info.CalibrationSet.SideSlip.LeftRightGet(dirR).ZeroSpanGet(設定単位.ゼロ点).Value = adR;
+							pForm.Info.CalibrationSet.SideSlip.LeftRightGet(IDIS2015Common.設定データ.サイスリ種類.左).ZeroSpanGet(IDIS2015Common.設定データ.サイスリ校正点.ゼロ).Value = adL;
+							pForm.Info.CalibrationSet.SideSlip.LeftRightGet(IDIS2015Common.設定データ.サイスリ種類.右).ZeroSpanGet(IDIS2015Common.設定データ.サイスリ校正点.ゼロ).Value = adR;
 							//保存
 							pForm.Info.CalibrationSet.Serialize();
 						}

@@ -18,14 +18,14 @@ namespace IDIS2015
 		/// </summary>
 		public static readonly Dictionary<byte, Messenger1> COHC状態表示 = new Dictionary<byte, Messenger1>()
 		{
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.暖機中),      排出ガス.メッセージ.COHC状態.暖機中},
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.待機中),      排出ガス.メッセージ.COHC状態.待機中},
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.ゼロ校正中),  排出ガス.メッセージ.COHC状態.ゼロ校正中},
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.スパン校正中),排出ガス.メッセージ.COHC状態.スパン校正中},
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.パージ中),    排出ガス.メッセージ.COHC状態.パージ中},
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.暖機),      排出ガス.メッセージ.COHC状態.暖機中},
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.待機),      排出ガス.メッセージ.COHC状態.待機中},
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.ゼロ校正),  排出ガス.メッセージ.COHC状態.ゼロ校正中},
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.スパン校正),排出ガス.メッセージ.COHC状態.スパン校正中},
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.パージ),    排出ガス.メッセージ.COHC状態.パージ中},
 			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.その他),      排出ガス.メッセージ.COHC状態.その他},
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.予熱中),      null},
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.判定中),      null}
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.未使用1),      null},
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.機能.未使用2),      null}
 		};
 
 		/// <summary>
@@ -39,8 +39,8 @@ namespace IDIS2015
 			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER1.HCスパン校正異常), 排出ガス.メッセージ.COHCエラー1.HCスパン校正異常},
 			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER1.COスケールオーバ), 排出ガス.メッセージ.COHCエラー1.COスケールオーバ},
 			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER1.HCスケールオーバ), 排出ガス.メッセージ.COHCエラー1.HCスケールオーバ},
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER1.フィルタ目詰り),   排出ガス.メッセージ.COHCエラー1.フィルタ目詰まり},
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER1.サンプリングポート切り取) , null}
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER1.フィルタ目詰まり),   排出ガス.メッセージ.COHCエラー1.フィルタ目詰まり},
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER1.未使用1) , null}
 		};
 
 		/// <summary>
@@ -53,9 +53,9 @@ namespace IDIS2015
 			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER2.O2スパン校正異常),  排出ガス.メッセージ.COHCエラー2.O2スパン校正異常},
 			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER2.CO2スケールオーバ), 排出ガス.メッセージ.COHCエラー2.CO2スケールオーバ},
 			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER2.O2スケールオーバ),  排出ガス.メッセージ.COHCエラー2.O2スケールオーバ},
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER2.サンプリングポート更に詰り),        null},
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER2.機器整備必要),       null},
-			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER2.Qコード必要),       null}
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER2.未使用1),        null},
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER2.未使用2),       null},
+			{Convert.ToByte(CommunicationData.COHC.CO_HC.ER2.未使用3),       null}
 		};
 
 		/// <summary>
