@@ -448,7 +448,7 @@ namespace ExternalLink
                     // The station name and かな are padded with the full-width space U+3000, not an
                     // ASCII space. 区分 uses an ASCII space.
                     str.Append(支局名.PadRight(4, '　'));
-                    if (支局名 == BL.中古新規)
+                    if (支局名 == PS.中古新規)
                     {
                         // Five underscores fill the positions of 区分 and かな in this case.
                         str.Append(new string('_', 5));

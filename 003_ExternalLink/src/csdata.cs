@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using CommunicationData;
-using ZalreVan.CS;
 using System.IO;
 
 namespace ExternalLink

@@ -1,7 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
-using BLData;
+using static ExternalLink.BLData;
+using CarData = XmlFileControl.CarData;
 using ZalreVan.Common;
 using IDIS2015Common;
 using XmlFileControl;

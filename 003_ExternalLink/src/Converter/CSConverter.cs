@@ -3,7 +3,7 @@ using System.Linq;
 using System.IO;
 using IDIS2015Common;
 using ZalreVan.Common;
-using CSData;
+using static ExternalLink.CSData;
 using XmlFileControl;
 using System.Timers;
 

@@ -1,4 +1,3 @@
-using ExternalLink.TCP;
 using System;
 using XmlFileControl;
 

@@ -4,7 +4,8 @@ using System.Linq;
 using IDIS2015Common;
 using XmlFileControl;
 using ZalreVan.Common;
-using MSP2Data;
+using static ExternalLink.MSP2Data;
+using CarData = XmlFileControl.CarData;
 
 namespace ExternalLink.Converter
 {

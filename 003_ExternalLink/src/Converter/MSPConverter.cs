@@ -4,7 +4,8 @@ using System.IO;
 using System.Linq;
 using ZalreVan.Common;
 using IDIS2015Common;
-using MSPData;
+using static ExternalLink.MSPData;
+using CarData = XmlFileControl.CarData;
 using XmlFileControl;
 
 namespace ExternalLink.Converter

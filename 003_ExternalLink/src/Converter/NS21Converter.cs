@@ -6,7 +6,7 @@ namespace ExternalLink.Converter
 {
 	using IDIS2015Common;
 	using XmlFileControl;
-	using CS = ZalreVan.Common.定義;
+	using CS = ExternalLink.CS;
 
 	public class NS21Converter : ExternalConverter
 	{

@@ -3,7 +3,8 @@ using System.Linq;
 using System.Collections.Generic;
 using System.IO;
 using XmlFileControl;
-using PSData;
+using static ExternalLink.PSData;
+using CarData = XmlFileControl.CarData;
 using IDIS2015Common;
 
 namespace ExternalLink.Converter

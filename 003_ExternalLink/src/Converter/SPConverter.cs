@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
-using SPData;
+using static ExternalLink.SPData;
 
 namespace ExternalLink.Converter
 {
