@@ -108,7 +108,7 @@ namespace ExternalLink.Converter
 
             // csvデータを取得して、値を検査情報クラスに埋めて返す。
             DICData.ReadData readD = new DICData.ReadData();
-            if( readD.Read( path))
+            if( CSVRead( readD, path))
             {
                 // Only requests whose two sections both have data state 0 are imported.
                 // DataReceive then sets the file's state to 1, so a later scan of the same folder
@@ -262,7 +262,7 @@ namespace ExternalLink.Converter
                 // The result is written to IDIS_EXFolder under the original request file name,
                 // without the plate prefix.
                 string source = Path.GetFileName(TempFileNameGet(car)).Replace(car.車両情報.車両番号.FileNameGet() + "_", "");
-                ret = wright.Wright(IDIS_EXFolder, source);
+                ret = CSVWright(wright, IDIS_EXFolder, source);
             }
             return ret;
         }
@@ -747,7 +747,7 @@ namespace ExternalLink.Converter
             if (!string.IsNullOrEmpty(path))
             {
                 data = new DICData.ReadData();
-                data.Read(path);
+                CSVRead(data, path);
             }
             return data;
         }
@@ -822,15 +822,33 @@ namespace ExternalLink.Converter
             // succeeded.
             bool ret = false;
             DICData.ReadData data = new DICData.ReadData();
-            if (data.Read(path))
+            if (CSVRead(data, path))
             {
                 data.車両識別情報.データ状態 = state;
                 data.車両情報.データ状態 = state;
-                data.Wright(path);
+                CSVWright(data, path);
                 ret = true;
             }
 
             return ret;
+        }
+
+        /// <summary>
+        /// 連携ファイルの読み書き。書式の違う連携 (VerticeConverter) が差し替える。
+        /// </summary>
+        protected virtual bool CSVRead(DICData.ReadData data, string path)
+        {
+            return data.Read(path);
+        }
+
+        protected virtual bool CSVWright(DICData.ReadData data, string path)
+        {
+            return data.Wright(path);
+        }
+
+        protected virtual bool CSVWright(DICData.WrightData data, string folder, string fileName)
+        {
+            return data.Wright(folder, fileName);
         }
 
         private string TempFileNameGet(CarData car)
