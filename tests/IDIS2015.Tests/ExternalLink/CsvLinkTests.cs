@@ -1,0 +1,70 @@
+using System.IO;
+using ExternalLink.Converter;
+using Xunit;
+
+namespace IDIS2015.Tests.ExternalLink
+{
+    /// <summary>CSV family (BL, DIC, VER ...): an order file in OA2FA, the result file in FA2OA.</summary>
+    public class CsvLinkTests
+    {
+        const string DIC識別 = "10,0,\"ABC-1234\",\"品川    300あ1234\",1,0,0,0,123456789,0,0";
+        const string DIC車両 = "20,0,20260101,1, 5.0, 5.0,2500, 5500, 0, 0, 5000,10500,1,2,0,0,201801,0";
+        const string BL識別 = "10,0,\"ABC-1234\",\"品川　　300あ1234\",1,0,0,0,123456789,0,0,201801";
+        const string BL車両 = "20,0,20260101,1, 5.0, 5.0,2500, 5500, 0, 0, 5000,10500,1,2,0,0";
+
+        /// <summary>The converter IDIS2015Info.ExternalLinkStart creates for the 種類.</summary>
+        static ExternalConverter Converter(string 種類, LinkFolder f)
+        {
+            switch (種類)
+            {
+                case "BL": return new BLConverter(f.LinkData, f.ExBefore, f.Assist);
+                case "DIC": return new DICConverter(f.LinkData, f.ExBefore, f.Assist);
+                default: return new VerticeConverter(f.LinkData, f.ExBefore, f.Assist);
+            }
+        }
+
+        [Theory]
+        [InlineData("BL", BL識別, BL車両)]
+        [InlineData("DIC", DIC識別, DIC車両)]
+        [InlineData("VER", DIC識別, DIC車両)]
+        public void OrderBecomesCarData_AndResultIsWrittenBack(string 種類, string 識別, string 車両)
+        {
+            using (var f = new LinkFolder())
+            {
+                var conv = Converter(種類, f);
+                string order = Path.Combine(f.OA2FA, "order.csv");
+                File.WriteAllText(order, 識別 + "\r\n" + 車両, LinkFolder.SJIS);
+
+                Assert.True(conv.DataReceive(order));
+                var car = f.Car();
+                Assert.Equal("品川", car.車両情報.車両番号.支局名);
+                Assert.Equal("1234", car.車両情報.車両番号.四桁番号);
+                Assert.Equal(5000, car.ブレーキ.諸元.重量.後後軸);
+                Assert.StartsWith("10,1,", File.ReadAllText(order, LinkFolder.SJIS));   // taken
+
+                Assert.True(conv.ResultSend(car));
+                string[] result = File.ReadAllLines(Path.Combine(f.FA2OA, "order.csv"), LinkFolder.SJIS);
+                Assert.StartsWith("10,2,\"ABC-1234 ", result[0]);                     // not all tested: 2
+                Assert.StartsWith("30,2,", result[1]);
+                Assert.StartsWith("10,2,", File.ReadAllText(order, LinkFolder.SJIS));
+                Assert.Single(Directory.GetFiles(f.ExAfter, "*_order.csv"));
+            }
+        }
+
+        [Theory]
+        [InlineData("order.csv", "10,0,\"ABC-1234\"")]              // one line, too few items
+        [InlineData("order.csv", DIC識別 + "\r\n20,x")]             // vehicle record not numeric
+        [InlineData("order.CSV", DIC識別 + "\r\n" + DIC車両)]       // only lower-case .csv is taken
+        [InlineData("order.csv", "10,1,\"ABC-1234\",\"品川    300あ1234\",1,0,0,0,123456789,0,0\r\n" + DIC車両)] // already taken
+        public void MalformedOrderIsRefused(string name, string text)
+        {
+            using (var f = new LinkFolder())
+            {
+                string order = Path.Combine(f.OA2FA, name);
+                File.WriteAllText(order, text, LinkFolder.SJIS);
+                Assert.False(Converter("DIC", f).DataReceive(order));
+                Assert.Empty(Directory.GetFiles(f.ExBefore));
+            }
+        }
+    }
+}
