@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using global::ExternalLink;
+using global::ExternalLink.Converter;
+using Xunit;
+
+namespace IDIS2015.Tests.ExternalLink
+{
+    /// <summary>
+    /// CS and NS21: the peer puts vehicle files and then SYNC into OA2FA; IDIS raises REQ in FA2OA,
+    /// imports on SYNC and writes a 255-byte result record (command 4) into FA2OA.
+    /// </summary>
+    public class BinaryLinkTests
+    {
+        /// <summary>A 255-byte record: STX, FF FF, command ... BCC, CR LF.</summary>
+        static byte[] Record(byte command)
+        {
+            var r = new byte[255];
+            r[0] = 0x02; r[1] = r[2] = 0xFF; r[3] = command; r[253] = 0x0D; r[254] = 0x0A;
+            return r;
+        }
+
+        /// <summary>Vehicle record (command 3): 品川 300 ｱ 1234, rear-rear 5000, vehicle 10500.</summary>
+        static byte[] Vehicle()
+        {
+            var r = Record(3);
+            void Put(int at, byte[] b) => b.CopyTo(r, at);
+            Put(4, LinkFolder.SJIS.GetBytes("1234品川    "));
+            Put(16, BitConverter.GetBytes((ushort)300));
+            r[18] = 0xB1;                                                     // ｱ
+            Put(25, BitConverter.GetBytes((short)5000));
+            Put(27, BitConverter.GetBytes((short)10500));
+            r[35] = 2;
+            for (int i = 38; i < 53; i++) r[i] = 47;                          // order: wheelbase only
+            r[59] = 1; r[86] = 1; r[87] = 1;                                  // 一般, 普通, 自家用乗用
+            Put(70, Encoding.ASCII.GetBytes("2018011000000000"));
+            return r;
+        }
+
+        static bool Wait(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(100);
+            return done();
+        }
+
+        [Theory]
+        [InlineData("CS")]
+        [InlineData("NS21")]
+        public void SyncImportsTheVehicle_AndResultRecordIsWritten(string 種類)
+        {
+            using (var f = new LinkFolder())
+            {
+                ExternalConverter conv = 種類 == "CS"
+                    ? new CSConverter(f.LinkData, f.ExBefore, f.Assist)
+                    : (ExternalConverter)new NS21Converter(f.LinkData, f.ExBefore, f.Assist);
+                var link = new PCLink(conv);
+                link.AddCreated();
+                link.AddChanged();
+                var received = new ManualResetEventSlim();
+                link.ToReceive = received.Set;
+                byte[] file = 種類 == "CS" ? Record(1).Concat(Record(9)).Concat(Vehicle()).ToArray() : Vehicle();
+                File.WriteAllBytes(Path.Combine(f.OA2FA, "V0001"), file);
+                try
+                {
+                    conv.MonitoringStart(200);
+                    Assert.True(Wait(() => File.Exists(Path.Combine(f.FA2OA, "REQ"))));
+                    Assert.Equal(1, conv.State);
+                    File.WriteAllBytes(Path.Combine(f.OA2FA, "SYNC"), new byte[0]);
+                    Assert.True(received.Wait(10000));
+                    Assert.True(Wait(() => !File.Exists(Path.Combine(f.OA2FA, "SYNC"))));
+
+                    var car = f.Car();
+                    Assert.Equal("1234", car.車両情報.車両番号.四桁番号);
+                    Assert.Equal(5000, car.ブレーキ.諸元.重量.後後軸);
+
+                    Assert.True(conv.ResultSend(car));
+                    string result = Directory.GetFiles(f.FA2OA, "*1234???").Single();
+                    Assert.Equal(4, File.ReadAllBytes(result)[3]);
+                    Assert.Single(Directory.GetFiles(f.ExAfter, "*_V0001"));
+                    if (種類 == "NS21")
+                        Assert.True(Wait(() => File.Exists(Path.Combine(f.FA2OA, "sync"))));
+                }
+                finally
+                {
+                    conv.Dispose();
+                    link.Dispose();
+                }
+            }
+        }
+    }
+}
