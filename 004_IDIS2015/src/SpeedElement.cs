@@ -212,7 +212,7 @@ namespace IDIS2015
             //エレメント有効時処理
 
             //アイコン変更
-            pForm.ActivateSelecter.IconDisable((int)メニューアイコン.スピード);
+            pForm.ActivateSelecter.IconDisable(3);
             
             //スタートメッセージ
             pForm.SMessageBar.MessageChange(車両諸元.メッセージ.入力);
@@ -235,11 +235,15 @@ namespace IDIS2015
             //エレメント無効時処理
 
             //アイコン変更
-            pForm.ActivateSelecter.IconEnable((int)メニューアイコン.スピード);
+            pForm.ActivateSelecter.IconEnable(3);
 
             //停止メッセージ
             pForm.SMessageBar.MessageChange(車両諸元.メッセージ.表示);
         }
+
+        /// <summary>statusMode(ElementControl)の値：0 素子番号の入力だけ、1 試験選択画面からの確認</summary>
+        private const int D入力 = 0;
+        private const int C確認 = 1;
 
         protected override void Entry(bool wrightFlg)
         {
@@ -440,7 +444,7 @@ namespace IDIS2015
         protected override void RemoteAction(RemoteData rData)
         {
             // Only presses in the ON state are handled. Other states are ignored.
-            if (rData.State == ElementControl.OFF)
+            if (rData.State == リモコン.チャタリング)
             {
                 return;
             }
