@@ -62,12 +62,6 @@ namespace IDIS2015.Tests.ExternalLink
             }
         }
 
-        static bool Wait(Func<bool> done)
-        {
-            for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(100);
-            return done();
-        }
-
         [Fact]
         public void OrderRequestBringsTheVehicle_AndResultSendIsAnswered()
         {
@@ -91,10 +85,10 @@ namespace IDIS2015.Tests.ExternalLink
                 try
                 {
                     ai21.MonitoringStart(200);
-                    Assert.True(Wait(() => ai21.State >= 1));
+                    Assert.True(LinkFolder.Wait(() => ai21.State >= 1));
 
                     ai21.DataReceive("12345");
-                    Assert.True(Wait(() => car != null));
+                    Assert.True(LinkFolder.Wait(() => car != null));
                     Assert.Equal("12345", SJIS.GetString(received[0], 114, 5));
                     Assert.Equal("10A000", SJIS.GetString(received[1], 108, 6));   // the program's delete after 車両5
                     Assert.Equal("1234", car.車両情報.車両番号.四桁番号);
@@ -106,7 +100,7 @@ namespace IDIS2015.Tests.ExternalLink
                     car.Serialize();
                     temp.Serialize(car);
                     Assert.False(ai21.ResultSend(car));
-                    Assert.True(Wait(() => state == "送信完了"));
+                    Assert.True(LinkFolder.Wait(() => state == "送信完了"));
                     // 結果1 (502000) .. 結果5, the last with control code 1, then the delete record.
                     Assert.Equal(8, received.Count);
                     Assert.Equal("502000", SJIS.GetString(received[2], 108, 6));

@@ -40,12 +40,6 @@ namespace IDIS2015.Tests.ExternalLink
             return r;
         }
 
-        static bool Wait(Func<bool> done)
-        {
-            for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(100);
-            return done();
-        }
-
         [Theory]
         [InlineData("CS")]
         [InlineData("NS21")]
@@ -66,11 +60,11 @@ namespace IDIS2015.Tests.ExternalLink
                 try
                 {
                     conv.MonitoringStart(200);
-                    Assert.True(Wait(() => File.Exists(Path.Combine(f.FA2OA, "REQ"))));
+                    Assert.True(LinkFolder.Wait(() => File.Exists(Path.Combine(f.FA2OA, "REQ"))));
                     Assert.Equal(1, conv.State);
                     File.WriteAllBytes(Path.Combine(f.OA2FA, "SYNC"), new byte[0]);
                     Assert.True(received.Wait(10000));
-                    Assert.True(Wait(() => !File.Exists(Path.Combine(f.OA2FA, "SYNC"))));
+                    Assert.True(LinkFolder.Wait(() => !File.Exists(Path.Combine(f.OA2FA, "SYNC"))));
 
                     var car = f.Car();
                     Assert.Equal("1234", car.車両情報.車両番号.四桁番号);
@@ -81,7 +75,7 @@ namespace IDIS2015.Tests.ExternalLink
                     Assert.Equal(4, File.ReadAllBytes(result)[3]);
                     Assert.Single(Directory.GetFiles(f.ExAfter, "*_V0001"));
                     if (種類 == "NS21")
-                        Assert.True(Wait(() => File.Exists(Path.Combine(f.FA2OA, "sync"))));
+                        Assert.True(LinkFolder.Wait(() => File.Exists(Path.Combine(f.FA2OA, "sync"))));
                 }
                 finally
                 {

@@ -48,6 +48,13 @@ namespace IDIS2015.Tests.ExternalLink
         public CarData Car() =>
             new CarData(Assist).DeSerialize(ExBefore, Path.GetFileName(Directory.GetFiles(ExBefore, "*.xml").Single())) as CarData;
 
+        /// <summary>Polls for up to 10 s.</summary>
+        public static bool Wait(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++) System.Threading.Thread.Sleep(100);
+            return done();
+        }
+
         public void Dispose() { try { Directory.Delete(Root, true); } catch (IOException) { } }
     }
 }
