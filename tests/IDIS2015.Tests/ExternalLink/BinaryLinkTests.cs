@@ -84,5 +84,24 @@ namespace IDIS2015.Tests.ExternalLink
                 }
             }
         }
+
+        [Fact]
+        public void PeerWithdrawsTheVehicle_BySyncWithoutItsFile()
+        {
+            using (var f = new LinkFolder())
+            using (var conv = new CSConverter(f.LinkData, f.ExBefore, f.Assist))
+            {
+                string vehicle = Path.Combine(f.OA2FA, "V0001"), sync = Path.Combine(f.OA2FA, "SYNC");
+                File.WriteAllBytes(vehicle, Record(1).Concat(Record(9)).Concat(Vehicle()).ToArray());
+                File.WriteAllBytes(sync, new byte[0]);
+                Assert.True(conv.DataReceive(sync));
+                Assert.Equal(2, Directory.GetFiles(f.ExBefore).Length);        // record and copy
+
+                File.Delete(vehicle);
+                File.WriteAllBytes(sync, new byte[0]);
+                Assert.True(conv.DataReceive(sync));
+                Assert.Empty(Directory.GetFiles(f.ExBefore));
+            }
+        }
     }
 }
