@@ -40,12 +40,6 @@ namespace IDIS2015.Tests.ExternalLink
             return r;
         }
 
-        static bool Wait(Func<bool> done)
-        {
-            for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(100);
-            return done();
-        }
-
         [Theory]
         [InlineData("CS")]
         [InlineData("NS21")]
@@ -66,11 +60,11 @@ namespace IDIS2015.Tests.ExternalLink
                 try
                 {
                     conv.MonitoringStart(200);
-                    Assert.True(Wait(() => File.Exists(Path.Combine(f.FA2OA, "REQ"))));
+                    Assert.True(LinkFolder.Wait(() => File.Exists(Path.Combine(f.FA2OA, "REQ"))));
                     Assert.Equal(1, conv.State);
                     File.WriteAllBytes(Path.Combine(f.OA2FA, "SYNC"), new byte[0]);
                     Assert.True(received.Wait(10000));
-                    Assert.True(Wait(() => !File.Exists(Path.Combine(f.OA2FA, "SYNC"))));
+                    Assert.True(LinkFolder.Wait(() => !File.Exists(Path.Combine(f.OA2FA, "SYNC"))));
 
                     var car = f.Car();
                     Assert.Equal("1234", car.車両情報.車両番号.四桁番号);
@@ -81,13 +75,32 @@ namespace IDIS2015.Tests.ExternalLink
                     Assert.Equal(4, File.ReadAllBytes(result)[3]);
                     Assert.Single(Directory.GetFiles(f.ExAfter, "*_V0001"));
                     if (種類 == "NS21")
-                        Assert.True(Wait(() => File.Exists(Path.Combine(f.FA2OA, "sync"))));
+                        Assert.True(LinkFolder.Wait(() => File.Exists(Path.Combine(f.FA2OA, "sync"))));
                 }
                 finally
                 {
                     conv.Dispose();
                     link.Dispose();
                 }
+            }
+        }
+
+        [Fact]
+        public void PeerWithdrawsTheVehicle_BySyncWithoutItsFile()
+        {
+            using (var f = new LinkFolder())
+            using (var conv = new CSConverter(f.LinkData, f.ExBefore, f.Assist))
+            {
+                string vehicle = Path.Combine(f.OA2FA, "V0001"), sync = Path.Combine(f.OA2FA, "SYNC");
+                File.WriteAllBytes(vehicle, Record(1).Concat(Record(9)).Concat(Vehicle()).ToArray());
+                File.WriteAllBytes(sync, new byte[0]);
+                Assert.True(conv.DataReceive(sync));
+                Assert.Equal(2, Directory.GetFiles(f.ExBefore).Length);        // record and copy
+
+                File.Delete(vehicle);
+                File.WriteAllBytes(sync, new byte[0]);
+                Assert.True(conv.DataReceive(sync));
+                Assert.Empty(Directory.GetFiles(f.ExBefore));
             }
         }
     }
