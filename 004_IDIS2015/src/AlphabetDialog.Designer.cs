@@ -22,7 +22,7 @@ namespace IDIS2015
         {
             InitializeComponent();
 
-            var master = new XmlFileControl.AlphabetMaster(pForm.Info.MasterDataPath).DeSerialize();
+            var master = (XmlFileControl.AlphabetMaster)new XmlFileControl.AlphabetMaster(pForm.Info.MasterDataPath).DeSerialize();
             this.masterList = master.行;
             this.ChangeKey = "Ａ";
         }

@@ -1,9 +1,5 @@
 using CommunicationData;
 using CommunicationData.Remote;
-using IDIS2015Common.Control;
-using IDIS2015Common.Debug;
-using IDIS2015Common.Info;
-using IDIS2015Common.Sub;
 using System;
 
 namespace IDIS2015

@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZalreVan.Device;
 using CommunicationData.Remote;
 using IDIS2015Common;
 using ZalreVan.Common;
-using 画面 = IDIS2015_Common.ControlCreate;
-using 設定画面 = IDIS2015_Common.PreferencesControlCreate;
 
 namespace IDIS2015
 {

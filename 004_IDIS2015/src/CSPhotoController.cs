@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using TCPCommunication.CSPhoto;
 using XmlFileControl;
+using CarNumber = XmlFileControl.CarNumber;
 
 namespace IDIS2015
 {

@@ -5,7 +5,6 @@ using System.IO;
 
 using CommunicationData;
 using CommunicationData.Remote;
-using CommunicationData.TCP;
 using CommunicationData.QR;
 
 using ExternalLink;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using 画面 = IDIS2015.Common.Common_Lib.ModuleOfWindowSystem;
 using XmlFileControl;
 using ZalreVan.Common;
 

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using CommunicationData.Remote;
 using CommunicationData.QR;
 using IniFileControl;
-using IniFileControl.Calculation;
 using XmlFileControl;
 using CommunicationData;
 using ZalreVan.Common;

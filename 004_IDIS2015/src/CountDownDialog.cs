@@ -3,7 +3,6 @@ using ZalreVan.Common;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ダイアログ = Almelix.IDIS2015.表示情報.コンソール情報;
 
 namespace IDIS2015 {
     /// <summary>

@@ -9,9 +9,7 @@ using System.Windows.Forms;
 using CommunicationData;
 using CommunicationData.CSPhoto;
 using CommunicationData.HLT;
-using CommunicationData.PM;
 using CommunicationData.Remote;
-using CommunicationData.TP;
 using IDIS2015Common;
 using XmlFileControl;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Timers;
 using System.Windows.Forms;
-using ConstData;
 using CommunicationData.Remote;
 
 namespace IDIS2015

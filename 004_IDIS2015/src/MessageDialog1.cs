@@ -3,7 +3,6 @@ using CommunicationData.Remote;
 
 namespace IDIS2015
 {
-    using ダイアログ = 画面.ダイアログ;
 
     //---------------------------------------------------------------------
     public partial class MessageDialog1 : BaseDialog

@@ -4,12 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using CommunicationData.Remote;
-using 排出ガス = ZalreVan.Common.Emissions;
 using CommunicationData.Opashi;
 using XmlFileControl;
 using System.Timers;
-using 画面 = IDIS2015.ScreenControll;
-using ダイアログ = IDIS2015Common.Define.Dialog;
 
 namespace IDIS2015
 {

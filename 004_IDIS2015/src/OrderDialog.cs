@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using ダイアログ = Almelix.IDIS2015.表示情報.コンソール情報;
 
 namespace IDIS2015 {
     /// <summary>

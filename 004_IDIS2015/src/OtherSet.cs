@@ -9,8 +9,6 @@ using System.Drawing;
 using ZalreVan.Common;
 using XmlFileControl;
 
-using CommunicationConstant;
-using CommunicationData.Local;
 using CommunicationData.Remote;
 
 using CommunicationData;
@@ -96,10 +94,10 @@ namespace IDIS2015
             /* タイトル更新、表示. */
             this.pForm.MTitleBar.TitleChange("その他設定");
             this.pForm.MTitleBar.SystemBackSet();
-            this.pForm.MTitleBar.ImageSet((int)ImagePath.SetImage.OTHERSET);
+            this.pForm.MTitleBar.ImageSet(10);
 
             /* ボタン表示設定. */
-            this.pForm.SSelecter.IconEnable((int)IconSet.OTHERSET_ICON, (int)ImagePath.SetImage.OTHERSET, this.easy);
+            this.pForm.SSelecter.IconEnable(0, 10, this.easy);
 
             /* メッセージ. */
             this.pForm.MMessageBar.MessageChange(設定画面.メッセージ.表示);

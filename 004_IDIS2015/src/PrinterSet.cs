@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using 設定画面 = IDIS2015Common.SubMenu.SubSefForm;
 using ZalreVan.Common;
 
 using XmlFileControl;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using CommunicationData.Remote;
-using ZalreVan.Gas;
 
 
 namespace IDIS2015

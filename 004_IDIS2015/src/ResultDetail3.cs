@@ -6,14 +6,7 @@ using System.Windows.Forms;
 using CommunicationData;
 using CommunicationData.Remote;
 using XmlFileControl;
-using XmlFileControl.DataFormat;
 using EmbeddedPC;
-using ReceiveClass;
-using 解析 = Init.Analyze;
-using 画面 = Init.Original.Display;
-using 進行情報表示 = Init.MainProgress.Display;
-using 進行情報入力 = Init.MainProgress.Analyzer;
-using 進行情報反映 = Init.MainProgress.Result;
 
 namespace IDIS2015
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CommunicationData.Remote;
-using 外部機器;
 using ZalreVan.Common;
 using XmlFileControl;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CommunicationData.Remote;
-using CommunicationData.Setting;
 using ZalreVan.Common;
 using XmlFileControl;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using CommunicationData.Remote;
-using IDIS2015.Packet;
 
 namespace IDIS2015
 {

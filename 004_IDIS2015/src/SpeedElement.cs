@@ -10,7 +10,7 @@ using CommunicationData.Remote;
 
 namespace IDIS2015
 {
-    public class SpeedElement: ElementControl
+    public partial class SpeedElement: ElementControl
     {
         private Dictionary<string, PictureBox> axisSelection;
         private Dictionary<int, PictureBox> judgmentValue;

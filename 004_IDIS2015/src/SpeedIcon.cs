@@ -1,5 +1,3 @@
-using IDIS;
-using IDIS2015.Common.Process;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -4,12 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 using IDIS2015Common;
-using IDIS2015Common.CommonMethod;
 using CommunicationData;
-using CommunicationData.PcToPc;
 using CommunicationData.Remote;
-using CommunicationData.ToMp;
-using CommunicationData.ToSv;
 using XmlFileControl;
 
 namespace IDIS2015

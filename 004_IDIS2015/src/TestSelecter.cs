@@ -6,11 +6,6 @@ using System.Windows.Forms;
 using ZalreVan.Common;
 using CommunicationData.Remote;
 using CommunicationData;
-using CommunicationData.Muzechu;
-using CommunicationData.Local;
-using CommunicationData.IDIS;
-using CommunicationData.CentralReport;
-using CommunicationData.EmbeddedPC;
 
 namespace IDIS2015
 {

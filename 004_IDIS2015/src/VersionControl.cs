@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using TM = EmbeddedPC;
 using IN = IniFileControl;
-using ED = IDIS2015Common.ExecuteData;
 
 namespace IDIS2015
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
-using ConstData;
 using CommunicationData;
 using CommunicationData.MainBord;
 

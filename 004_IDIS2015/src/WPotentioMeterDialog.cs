@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CommunicationData;
 using CommunicationData.MainBord;
-using ConstData;
 using CommunicationData.Remote;
 
 namespace IDIS2015

@@ -7,7 +7,6 @@ using CommunicationData.Remote;
 
 namespace IDIS2015
 {
-    using ダイアログ = 画面.ダイアログ;
 
     //---------------------------------------------------------------------
     public partial class WSelectDialog : BaseDialog

@@ -1,4 +1,3 @@
-using IDISDialog;
 
 namespace IDIS2015
 {

@@ -1,9 +1,7 @@
 using CommunicationData;
 using CommunicationData.MainBord;
 using CommunicationData.Remote;
-using IDIS2015.Common;
 using IDIS2015Common;
-using ZalreVan.IniFileControl;
 using System;
 using System.Collections.Generic;
 using System.Threading;

@@ -730,7 +730,7 @@ namespace IDIS2015
             pForm.MTitleBar.ImageSet(11);
 
             // 挿入イラストパネル有効化
-            pForm.SSelecter.IconEnable((int)設定画面.設定.ホイールベース, (int)SI2UC.ホイールベース, this.easy);
+            pForm.SSelecter.IconEnable(0, 設定画面.基本種類.ホイールベース, this.easy);
 
             // メッセージバー変更
             pForm.MMessageBar.MessageChange(設定画面.メッセージ.表示);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using System.Xml.Serialization;
-using Setting;
 
 namespace IDIS2015
 {

@@ -1,18 +1,9 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-using KeyboardForm;
-
-using パーツ = 画面.部品;
-using 色 = 画面.色;
-using フォント = 画面.フォント;
-using スタッフ = スタッフ.スタッフ;
-using 機能 = 機能.機能;
 
 
-using 詳細 = IDIS2015.IDIS2015詳細設定;
-using 簡易 = IDIS2015.IDIS2015簡易設定;
-using 共通 = IDIS2015.IDIS2015共通;
+
 
 namespace IDIS2015
 {

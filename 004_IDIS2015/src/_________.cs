@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using 設定 = IDIS2015.IDIS2015詳細設定;
 
 namespace IDIS2015
 {

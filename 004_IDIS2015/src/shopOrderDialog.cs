@@ -5,8 +5,6 @@ namespace IDIS2015
 	using System.Linq;
 	using System.Windows.Forms;
 	using CommunicationData.Remote;
-	using CommunicationData.Tunijo1;
-	using ZalreVan.Common.Event;
 
 	public class ShopOrderDialog : ai21Dialog
 	{
