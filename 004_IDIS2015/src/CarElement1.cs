@@ -14,6 +14,7 @@ using XmlFileControl;
 using ZalreVan.Common;
 
 using 車両データ = IDIS2015Common.車両データ;
+using CarNumber = XmlFileControl.CarNumber;
 
 namespace IDIS2015
 {
@@ -242,42 +243,42 @@ namespace IDIS2015
             {
                 // The focused field is drawn white on black. The matching clear action puts back
                 // the dark grey and white used at rest.
-                labelBranchNameV.BackColor = 色.白;
-                labelBranchNameV.ForeColor = 色.黒;
+                labelBranchNameV.BackColor = 画面.色.白;
+                labelBranchNameV.ForeColor = 画面.色.黒;
             });
 
             setArrowAction.Add("01", rData =>
                 {
-                    labelKanaV.BackColor = 色.白;
-                    labelKanaV.ForeColor = 色.黒;
+                    labelKanaV.BackColor = 画面.色.白;
+                    labelKanaV.ForeColor = 画面.色.黒;
                 }
             );
 
             setArrowAction.Add("02", rData =>
                 {
-                    labelYearNameV.BackColor = 色.白;
-                    labelYearNameV.ForeColor = 色.黒;
+                    labelYearNameV.BackColor = 画面.色.白;
+                    labelYearNameV.ForeColor = 画面.色.黒;
                 }
             );
 
             setArrowAction.Add("03", rData =>
                 {
-                    labelModelNumberV.BackColor = 色.白;
-                    labelModelNumberV.ForeColor = 色.黒;
+                    labelModelNumberV.BackColor = 画面.色.白;
+                    labelModelNumberV.ForeColor = 画面.色.黒;
                 }
             );
 
             setArrowAction.Add("04", rData =>
                 {
-                    labelKindV.BackColor = 色.白;
-                    labelKindV.ForeColor = 色.黒;
+                    labelKindV.BackColor = 画面.色.白;
+                    labelKindV.ForeColor = 画面.色.黒;
                 }
             );
 
             setArrowAction.Add("05", rData =>
                 {
-                    labelBodyShapeV.BackColor = 色.白;
-                    labelBodyShapeV.ForeColor = 色.黒;
+                    labelBodyShapeV.BackColor = 画面.色.白;
+                    labelBodyShapeV.ForeColor = 画面.色.黒;
                 }
             );
 
@@ -287,8 +288,8 @@ namespace IDIS2015
                 {
                     if (wbFlg)
                     {
-                        labelWheelBaseV.BackColor = 色.白;
-                        labelWheelBaseV.ForeColor = 色.黒;
+                        labelWheelBaseV.BackColor = 画面.色.白;
+                        labelWheelBaseV.ForeColor = 画面.色.黒;
                     }
                     else
                     { RemoteAction(rData); }
@@ -298,36 +299,36 @@ namespace IDIS2015
             //2行目
             setArrowAction.Add("10", rData =>
                 {
-                    labelClassNumberV.BackColor = 色.白;
-                    labelClassNumberV.ForeColor = 色.黒;
+                    labelClassNumberV.BackColor = 画面.色.白;
+                    labelClassNumberV.ForeColor = 画面.色.黒;
                 }
             );
 
             setArrowAction.Add("11", rData =>
                 {
-                    label4NumberV.BackColor = 色.白;
-                    label4NumberV.ForeColor = 色.黒;
+                    label4NumberV.BackColor = 画面.色.白;
+                    label4NumberV.ForeColor = 画面.色.黒;
                 }
             );
 
             setArrowAction.Add("12", rData =>
                 {
-                    labelYearV.BackColor = 色.白;
-                    labelYearV.ForeColor = 色.黒;
+                    labelYearV.BackColor = 画面.色.白;
+                    labelYearV.ForeColor = 画面.色.黒;
                 }
             );
 
             setArrowAction.Add("13", rData =>
                 {
-                    labelDivisionNumberV.BackColor = 色.白;
-                    labelDivisionNumberV.ForeColor = 色.黒;
+                    labelDivisionNumberV.BackColor = 画面.色.白;
+                    labelDivisionNumberV.ForeColor = 画面.色.黒;
                 }
             );
 
             setArrowAction.Add("14", rData =>
                 {
-                    labelRecordV.BackColor = 色.白;
-                    labelRecordV.ForeColor = 色.黒;
+                    labelRecordV.BackColor = 画面.色.白;
+                    labelRecordV.ForeColor = 画面.色.黒;
                 }
             );
 
@@ -343,8 +344,8 @@ namespace IDIS2015
 
             setArrowAction.Add("22", rData =>
                 {
-                    labelMonthV.BackColor = 色.白;
-                    labelMonthV.ForeColor = 色.黒;
+                    labelMonthV.BackColor = 画面.色.白;
+                    labelMonthV.ForeColor = 画面.色.黒;
                 }
             );
 
@@ -371,42 +372,42 @@ namespace IDIS2015
             //1行目
             clearArrowAction.Add("00", rData =>
             {
-                labelBranchNameV.BackColor = 色.濃灰;
-                labelBranchNameV.ForeColor = 色.白;
+                labelBranchNameV.BackColor = 画面.色.濃灰;
+                labelBranchNameV.ForeColor = 画面.色.白;
             });
 
             clearArrowAction.Add("01", rData =>
             {
-                labelKanaV.BackColor = 色.濃灰;
-                labelKanaV.ForeColor = 色.白;
+                labelKanaV.BackColor = 画面.色.濃灰;
+                labelKanaV.ForeColor = 画面.色.白;
             }
             );
 
             clearArrowAction.Add("02", rData =>
             {
-                labelYearNameV.BackColor = 色.濃灰;
-                labelYearNameV.ForeColor = 色.白;
+                labelYearNameV.BackColor = 画面.色.濃灰;
+                labelYearNameV.ForeColor = 画面.色.白;
             }
             );
 
             clearArrowAction.Add("03", rData =>
             {
-                labelModelNumberV.BackColor = 色.濃灰;
-                labelModelNumberV.ForeColor = 色.白;
+                labelModelNumberV.BackColor = 画面.色.濃灰;
+                labelModelNumberV.ForeColor = 画面.色.白;
             }
             );
 
             clearArrowAction.Add("04", rData =>
             {
-                labelKindV.BackColor = 色.濃灰;
-                labelKindV.ForeColor = 色.白;
+                labelKindV.BackColor = 画面.色.濃灰;
+                labelKindV.ForeColor = 画面.色.白;
             }
             );
 
             clearArrowAction.Add("05", rData =>
             {
-                labelBodyShapeV.BackColor = 色.濃灰;
-                labelBodyShapeV.ForeColor = 色.白;
+                labelBodyShapeV.BackColor = 画面.色.濃灰;
+                labelBodyShapeV.ForeColor = 画面.色.白;
             }
             );
 
@@ -414,8 +415,8 @@ namespace IDIS2015
             {
                 if (wbFlg)
                 {
-                    labelWheelBaseV.BackColor = 色.濃灰;
-                    labelWheelBaseV.ForeColor = 色.白;
+                    labelWheelBaseV.BackColor = 画面.色.濃灰;
+                    labelWheelBaseV.ForeColor = 画面.色.白;
                 }
             }
             );
@@ -423,36 +424,36 @@ namespace IDIS2015
             //2行目
             clearArrowAction.Add("10", rData =>
             {
-                labelClassNumberV.BackColor = 色.濃灰;
-                labelClassNumberV.ForeColor = 色.白;
+                labelClassNumberV.BackColor = 画面.色.濃灰;
+                labelClassNumberV.ForeColor = 画面.色.白;
             }
             );
 
             clearArrowAction.Add("11", rData =>
             {
-                label4NumberV.BackColor = 色.濃灰;
-                label4NumberV.ForeColor = 色.白;
+                label4NumberV.BackColor = 画面.色.濃灰;
+                label4NumberV.ForeColor = 画面.色.白;
             }
             );
 
             clearArrowAction.Add("12", rData =>
             {
-                labelYearV.BackColor = 色.濃灰;
-                labelYearV.ForeColor = 色.白;
+                labelYearV.BackColor = 画面.色.濃灰;
+                labelYearV.ForeColor = 画面.色.白;
             }
             );
 
             clearArrowAction.Add("13", rData =>
             {
-                labelDivisionNumberV.BackColor = 色.濃灰;
-                labelDivisionNumberV.ForeColor = 色.白;
+                labelDivisionNumberV.BackColor = 画面.色.濃灰;
+                labelDivisionNumberV.ForeColor = 画面.色.白;
             }
             );
 
             clearArrowAction.Add("14", rData =>
             {
-                labelRecordV.BackColor = 色.濃灰;
-                labelRecordV.ForeColor = 色.白;
+                labelRecordV.BackColor = 画面.色.濃灰;
+                labelRecordV.ForeColor = 画面.色.白;
             }
             );
 
@@ -468,8 +469,8 @@ namespace IDIS2015
 
             clearArrowAction.Add("22", rData =>
             {
-                labelMonthV.BackColor = 色.濃灰;
-                labelMonthV.ForeColor = 色.白;
+                labelMonthV.BackColor = 画面.色.濃灰;
+                labelMonthV.ForeColor = 画面.色.白;
             }
             );
 
@@ -601,7 +602,7 @@ namespace IDIS2015
                     // replaces the text and later keys add to it, up to 5 characters.
                     string iStr = newCorsol ? "" : labelModelNumberV.Text;
 
-                    labelModelNumberV.Text = InputString(rData, iStr, 5);
+                    labelModelNumberV.Text = 画面.InputString(rData, iStr, 5);
 
                     newCorsol = false;
                 }
@@ -724,7 +725,7 @@ namespace IDIS2015
                                 // most 3 characters are kept.
                                 string inputChar = clsGlobalFnc.ToAlphanumericDown(t);
 
-                                labelClassNumberV.Text = InputString(inputChar, iStr, 3);
+                                labelClassNumberV.Text = 画面.InputString(inputChar, iStr, 3);
 
                                 carNum.区分 = labelClassNumberV.Text;
 
@@ -744,7 +745,7 @@ namespace IDIS2015
                 {
                     string iStr = newCorsol ? "" : labelClassNumberV.Text;
 
-                    labelClassNumberV.Text = InputString(rData, iStr, 3);
+                    labelClassNumberV.Text = 画面.InputString(rData, iStr, 3);
 
                     carNum.区分 = labelClassNumberV.Text;
 
@@ -765,7 +766,7 @@ namespace IDIS2015
                 {
                     string iStr = newCorsol ? "" : label4NumberV.Text;
 
-                    label4NumberV.Text = InputString(rData, iStr, 4);
+                    label4NumberV.Text = 画面.InputString(rData, iStr, 4);
 
                     carNum.四桁番号 = label4NumberV.Text;
 
@@ -785,7 +786,7 @@ namespace IDIS2015
                 {
                     string iStr = newCorsol ? "" : labelYearV.Text;
 
-                    labelYearV.Text = InputString(rData, iStr, 2);
+                    labelYearV.Text = 画面.InputString(rData, iStr, 2);
 
                     newCorsol = false;
                 }
@@ -816,7 +817,7 @@ namespace IDIS2015
                 {
                     string iStr = newCorsol ? "" : labelDivisionNumberV.Text;
 
-                    labelDivisionNumberV.Text = InputString(rData, iStr, 4);
+                    labelDivisionNumberV.Text = 画面.InputString(rData, iStr, 4);
 
                     newCorsol = false;
                 }
@@ -865,7 +866,7 @@ namespace IDIS2015
                 {
                     string iStr = newCorsol ? "" : labelMonthV.Text;
 
-                    labelMonthV.Text = InputString(rData, iStr, 2);
+                    labelMonthV.Text = 画面.InputString(rData, iStr, 2);
 
                     newCorsol = false;
                 }

@@ -417,7 +417,7 @@ namespace IDIS2015
         #region リモート用アクション
         protected override void RemoteManualAction(RemoteData rData)
         {
-            if (rData.State == RemoteData.FaunctionState.OPEN){return;}
+            if (rData.State == 2){return;}
 
             // Clear resets newCorsol to false so the next digit edits the existing text rather
             // than starting over.
@@ -468,7 +468,7 @@ namespace IDIS2015
 
         protected override void RemoteAction(RemoteData rData)
         {
-            if (rData.State == RemoteData.FaunctionState.OPEN) { return; }
+            if (rData.State == 2) { return; }
 
             // This key is consumed here so it does not reach the base handler while this screen is
             // shown.

@@ -159,11 +159,11 @@ namespace IDIS2015 {
             clearArrowAction.Add("01", () => {
                 // When the cursor leaves the field, the text is normalised to three decimals,
                 // matching the format ControlValueSet uses.
-                labelMonitoringV.Text = FormatString(labelMonitoringV.Text, 3);
+                labelMonitoringV.Text = 画面.FormatString(labelMonitoringV.Text, 3);
                 CursorOff(pForm.Info.ComputerSet.監視間隔.簡易, labelMonitoringV);
             });
             clearArrowAction.Add("02", () => {
-                labelResultV.Text = FormatString(labelResultV.Text, 3);
+                labelResultV.Text = 画面.FormatString(labelResultV.Text, 3);
                 CursorOff(pForm.Info.ComputerSet.結果送信.簡易, labelResultV);
             });
             clearArrowAction.Add("03", () => CursorOff(pForm.Info.ComputerSet.接続元.Port.簡易, labelUsedPortV));
@@ -179,28 +179,28 @@ namespace IDIS2015 {
                 CursorOff(a, labelShopNoV);
             });
             clearArrowAction.Add("12", () => {
-                labelIPV1.Text = FormatString(labelIPV1.Text);
+                labelIPV1.Text = 画面.FormatString(labelIPV1.Text);
                 CursorOff(pForm.Info.ComputerSet.接続先.IP.簡易, labelIPV1);
             });
             clearArrowAction.Add("13", () => {
-                labelPortV.Text = FormatString(labelPortV.Text);
+                labelPortV.Text = 画面.FormatString(labelPortV.Text);
                 CursorOff(pForm.Info.ComputerSet.接続先.Port.簡易, labelPortV);
             });
             clearArrowAction.Add("14", () => CursorOff(pForm.Info.ISlipSet.診断.簡易, labelISlipV));
             clearArrowAction.Add("15", () => CursorOff(pForm.Info.QrSet.接続.簡易, labelBarcodeV));
 
             clearArrowAction.Add("22", () => {
-                labelIPV2.Text = FormatString(labelIPV2.Text);
+                labelIPV2.Text = 画面.FormatString(labelIPV2.Text);
                 CursorOff(pForm.Info.ComputerSet.接続先.IP.簡易, labelIPV2);
             });
 
             clearArrowAction.Add("32", () => {
-                labelIPV3.Text = FormatString(labelIPV3.Text);
+                labelIPV3.Text = 画面.FormatString(labelIPV3.Text);
                 CursorOff(pForm.Info.ComputerSet.接続先.IP.簡易, labelIPV3);
             });
 
             clearArrowAction.Add("42", () => {
-                labelIPV4.Text = FormatString(labelIPV4.Text);
+                labelIPV4.Text = 画面.FormatString(labelIPV4.Text);
                 CursorOff(pForm.Info.ComputerSet.接続先.IP.簡易, labelIPV4);
             });
         }
@@ -277,7 +277,7 @@ namespace IDIS2015 {
 
                     // 店舗番号リスト表示中の時のみ
                     if (connections.Count > 0) {
-                        labelShopNoV.Text = StringSet(rData, "11", labelShopNoV.Text, 3);
+                        labelShopNoV.Text = StringSet(rData, "11", labelShopNoV.Text, 3, 0);
                         // 表示中内容を保存
                         ((IPInformationEx)connection).店舗番号.設定 = labelShopNoV.Text;
                     }
@@ -287,9 +287,9 @@ namespace IDIS2015 {
             inputAction.Add("12", (rData) => {
                 if (easy && !connection.IP.簡易) { return; }
                 if (!accessPointMulti || connections.Count > 0) {
-                    labelIPV1.Text = StringSet(rData, "12", labelIPV1.Text, 3);
+                    labelIPV1.Text = StringSet(rData, "12", labelIPV1.Text, 3, 0);
                     // 表示中内容を保存
-                    connection.IP.設定 = FormatString(labelIPV1.Text) + "." + FormatString(labelIPV2.Text) + "." + FormatString(labelIPV3.Text) + "." + FormatString(labelIPV4.Text);
+                    connection.IP.設定 = 画面.FormatString(labelIPV1.Text) + "." + 画面.FormatString(labelIPV2.Text) + "." + 画面.FormatString(labelIPV3.Text) + "." + 画面.FormatString(labelIPV4.Text);
                 }
             });
             // ポート番号
@@ -297,9 +297,9 @@ namespace IDIS2015 {
                 if (easy && !connection.Port.簡易) { return; }
 
                 if (!accessPointMulti || connections.Count > 0) {
-                    labelPortV.Text = StringSet(rData, "13", labelPortV.Text, 5);
+                    labelPortV.Text = StringSet(rData, "13", labelPortV.Text, 5, 0);
                     // 表示中内容を保存
-                    connection.Port.値 = Convert.ToInt32(FormatString(labelPortV.Text));
+                    connection.Port.値 = Convert.ToInt32(画面.FormatString(labelPortV.Text));
                 }
             });
             // iSlip診断
@@ -317,27 +317,27 @@ namespace IDIS2015 {
             inputAction.Add("22", (rData) => {
                 if (easy && !connection.IP.簡易) { return; }
                 if (!accessPointMulti || connections.Count > 0) {
-                    labelIPV2.Text = StringSet(rData, "22", labelIPV2.Text, 3);
+                    labelIPV2.Text = StringSet(rData, "22", labelIPV2.Text, 3, 0);
                     // 表示中内容を保存
-                    connection.IP.設定 = FormatString(labelIPV1.Text) + "." + FormatString(labelIPV2.Text) + "." + FormatString(labelIPV3.Text) + "." + FormatString(labelIPV4.Text);
+                    connection.IP.設定 = 画面.FormatString(labelIPV1.Text) + "." + 画面.FormatString(labelIPV2.Text) + "." + 画面.FormatString(labelIPV3.Text) + "." + 画面.FormatString(labelIPV4.Text);
                 }
             });
 
             inputAction.Add("32", (rData) => {
                 if (easy && !connection.IP.簡易) { return; }
                 if (!accessPointMulti || connections.Count > 0) {
-                    labelIPV3.Text = StringSet(rData, "32", labelIPV3.Text, 3);
+                    labelIPV3.Text = StringSet(rData, "32", labelIPV3.Text, 3, 0);
                     // 表示中内容を保存
-                    connection.IP.設定 = FormatString(labelIPV1.Text) + "." + FormatString(labelIPV2.Text) + "." + FormatString(labelIPV3.Text) + "." + FormatString(labelIPV4.Text);
+                    connection.IP.設定 = 画面.FormatString(labelIPV1.Text) + "." + 画面.FormatString(labelIPV2.Text) + "." + 画面.FormatString(labelIPV3.Text) + "." + 画面.FormatString(labelIPV4.Text);
                 }
             });
 
             inputAction.Add("42", (rData) => {
                 if (easy && !connection.IP.簡易) { return; }
                 if (!accessPointMulti || connections.Count > 0) {
-                    labelIPV4.Text = StringSet(rData, "42", labelIPV4.Text, 3);
+                    labelIPV4.Text = StringSet(rData, "42", labelIPV4.Text, 3, 0);
                     // 表示中内容を保存
-                    connection.IP.設定 = FormatString(labelIPV1.Text) + "." + FormatString(labelIPV2.Text) + "." + FormatString(labelIPV3.Text) + "." + FormatString(labelIPV4.Text);
+                    connection.IP.設定 = 画面.FormatString(labelIPV1.Text) + "." + 画面.FormatString(labelIPV2.Text) + "." + 画面.FormatString(labelIPV3.Text) + "." + 画面.FormatString(labelIPV4.Text);
                 }
             });
         }

@@ -145,7 +145,7 @@ namespace IDIS2015
             // Icon 4 is disabled while this screen takes input and enabled again in Disable.
             pForm.ActivateSelecter.IconDisable(4);
 
-            pForm.SMessageBar.MessageChange(ZalreVan.Common.車両諸元.メッセージ.入力);
+            pForm.SMessageBar.MessageChange(車両諸元.メッセージ.入力);
 
             //カーソルの初期位置を設定
             this.xPoint = 0;
@@ -165,7 +165,7 @@ namespace IDIS2015
 
             pForm.ActivateSelecter.IconEnable(4);
 
-            pForm.SMessageBar.MessageChange(ZalreVan.Common.車両諸元.メッセージ.表示);
+            pForm.SMessageBar.MessageChange(車両諸元.メッセージ.表示);
         }
         #endregion
 

@@ -54,7 +54,7 @@ namespace IDIS2015 {
             // The base call runs first, then the selector icon is enabled according to the stored
             // easy flag.
             base.View(easy);
-            pForm.SSelecter.IconEnable((int)セレクターボタン.灯火試験, (int)灯火ボタン.ヘッドライト, this.easy);
+            pForm.SSelecter.IconEnable(1, 3, this.easy);
             pForm.MMessageBar.MessageChange(基準値画面.メッセージ.表示);
         }
 
@@ -65,7 +65,7 @@ namespace IDIS2015 {
             // Compliance entry always runs the base display in non-easy mode, so the safety column
             // is not locked by the easy flag here.
             base.View(false);
-            pForm.SSelecter.IconCompliance((int)セレクターボタン.灯火試験, (int)灯火ボタン.ヘッドライト);
+            pForm.SSelecter.IconCompliance(1, 3);
             pForm.MMessageBar.MessageChange(基準値画面.メッセージ.コンプライアンス);
         }
 

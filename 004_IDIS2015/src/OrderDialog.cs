@@ -31,7 +31,7 @@ namespace IDIS2015 {
         }
 
         private void OrderDialog_Load(object sender, EventArgs e) {
-            this.BackColor = Almelix.IDIS2015.画面.色.薄灰;
+            this.BackColor = 画面.色.薄灰;
             pictureBoxYes.Image = pForm.RemoteI.ImageList["OK"];
             pictureBoxNo.Image = pForm.RemoteI.ImageList["戻る"];
         }

@@ -35,7 +35,7 @@ namespace IDIS2015
         {
             this.pForm.MTitleBar.TitleChange("その他");
             this.pForm.MTitleBar.StandardBackSet();
-            this.pForm.MTitleBar.ImageSet((int)标帜.その他);
+            this.pForm.MTitleBar.ImageSet(7);
             this.xCount = 4;
             this.yCount = 6;
         }
@@ -43,7 +43,7 @@ namespace IDIS2015
         {
             // The base view runs first, then the icon and message are set for the given easy flag.
             base.View(easy);
-            this.pForm.SSelecter.IconEnable((int)基準値画面.元素種別.その他, (int)标帜.その他, this.easy);
+            this.pForm.SSelecter.IconEnable(1, 7, this.easy);
             this.pForm.MMessageBar.MessageChange(基準値画面.メッセージ.表示);
         }
 
@@ -52,7 +52,7 @@ namespace IDIS2015
         {
             // Passing false here means digit input is not blocked by the easy check.
             base.View(false);
-            this.pForm.SSelecter.IconCompliance((int)基準値画面.元素種別.その他, (int)标帜.その他);
+            this.pForm.SSelecter.IconCompliance(1, 7);
             this.pForm.MMessageBar.MessageChange(基準値画面.メッセージ.コンプライアンス);
         }
 

@@ -584,7 +584,7 @@ namespace IDIS2015
         protected override void RemoteAction(RemoteData rData)
         {
             // Key releases are ignored so each press acts once.
-            if ((rData.State == (int)RStates.RELEASE))
+            if ((rData.State == 2))
             {
                 return;
             }
@@ -608,7 +608,7 @@ namespace IDIS2015
                     {
                         returnAction(0);
                     }
-                    else if (stutsCount == 1 && rData.State == (ushort)RStates.LONG)
+                    else if (stutsCount == 1 && rData.State == 1)
                     {
                         returnFlg = true;
                         stutsAction[stutsCount = 2].Invoke();

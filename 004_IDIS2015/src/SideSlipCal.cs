@@ -1,4 +1,5 @@
 using CommunicationData;
+using MainBord = CommunicationData.MainBord;
 using ZalreVan.Common;
 using System;
 using System.Windows.Forms;

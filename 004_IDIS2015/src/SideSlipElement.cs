@@ -256,7 +256,7 @@ namespace IDIS2015
 
 
             // 編集モードによって基準を切り替える
-            if (pForm.ESelecter.EditMode == EDITMODE.SIMPLE)
+            if (pForm.ESelecter.EditMode == 0)
             {
                 // 画面の保安基準値をファイルの内容にする
                 // ファイルの保安基準が０でなければ符号有りの数値を表示する
@@ -379,7 +379,7 @@ namespace IDIS2015
         protected override void RemoteAction(RemoteData rData)
         {
             // 離された時は処理しない
-            if (rData.State == RemoteControl.KeyState.KEY_UP)
+            if (rData.State == 2)
             {
                 return;
             }

@@ -212,7 +212,7 @@ namespace IDIS2015
             //エレメント有効時処理
 
             //アイコン変更
-            pForm.ActivateSelecter.IconDisable((int)メニューアイコン.スピード);
+            pForm.ActivateSelecter.IconDisable(3);
             
             //スタートメッセージ
             pForm.SMessageBar.MessageChange(車両諸元.メッセージ.入力);
@@ -235,7 +235,7 @@ namespace IDIS2015
             //エレメント無効時処理
 
             //アイコン変更
-            pForm.ActivateSelecter.IconEnable((int)メニューアイコン.スピード);
+            pForm.ActivateSelecter.IconEnable(3);
 
             //停止メッセージ
             pForm.SMessageBar.MessageChange(車両諸元.メッセージ.表示);
@@ -247,7 +247,7 @@ namespace IDIS2015
 
             // In single-entry mode, confirming only ends the entry. Otherwise the speed test
             // screen starts.
-            if (statusMode == D入力)
+            if (statusMode == 0)
             {
                 Disable();
             }
@@ -264,12 +264,12 @@ namespace IDIS2015
             // Cancel returns to the screen the entry came from: single entry ends, confirmation
             // mode goes back to the speed check screen, and the all-test flow goes back to the
             // all-test screen.
-            if (statusMode == D入力)
+            if (statusMode == 0)
             {
                 //単体要素のみの場合
                 Disable();
             }
-            else if (statusMode == C確認)
+            else if (statusMode == 1)
             {
                 pForm.SpeedIc.TestView();
             }
@@ -285,7 +285,7 @@ namespace IDIS2015
             // cleared, so no test follows.
             if (!pForm.Info.BsType.JudgeNoConnect() && pForm.Info.BsType.Connect)
             {
-                if (statusMode == C確認)
+                if (statusMode == 1)
                 {
                     pForm.SpeedT.TestView();
                 }
@@ -440,7 +440,7 @@ namespace IDIS2015
         protected override void RemoteAction(RemoteData rData)
         {
             // Only presses in the ON state are handled. Other states are ignored.
-            if (rData.State == ElementControl.OFF)
+            if (rData.State == 2)
             {
                 return;
             }

@@ -50,10 +50,10 @@ namespace IDIS2015
             //戻るボタンの表示
             pForm.MTitleBar.SystemBackSet();
             //タイトル文字色の設定
-            pForm.MTitleBar.ImageSet(SettingCommon.PageID.スピード設定);
+            pForm.MTitleBar.ImageSet(設定画面.基本種類.スピード);
 
             //アイコンの背景を更新
-            pForm.SSelecter.IconEnable(0, (int)SettingCommon.PageID.スピード設定, this.easy);
+            pForm.SSelecter.IconEnable(0, 設定画面.基本種類.スピード, this.easy);
 
             //MessageBarの表示
             pForm.MMessageBar.MessageChange(設定画面.メッセージ.表示);

@@ -55,7 +55,7 @@ namespace IDIS2015
             base.View(easy);
 
             //選択できるアイコンを決める
-            pForm.SSelecter.IconEnable((int)SideSelecter.icon.赤除外スピード, (int)SideSelecter.icon.スピード,this.easy);
+            pForm.SSelecter.IconEnable(1, 2,this.easy);
             
             //メッセージ
             pForm.MMessageBar.MessageChange(基準値画面.メッセージ.表示);
@@ -70,7 +70,7 @@ namespace IDIS2015
             base.View(false);
 
             //選択できるアイコンを決める
-            pForm.SSelecter.IconCompliance((int)SideSelecter.icon.赤除外スピード, (int)SideSelecter.icon.スピード);
+            pForm.SSelecter.IconCompliance(1, 2);
 
             //メッセージ
             pForm.MMessageBar.MessageChange(基準値画面.メッセージ.コンプライアンス);
@@ -219,7 +219,7 @@ namespace IDIS2015
                 // four labels keep their previous text. If it appears twice, the later entry wins.
                 switch (a.規制)
                 {
-                    case (int)規制区分.規制1:
+                    case 1:
                             // One entry fills one row: safety values go to the V1x labels and
                             // in-house values to the V2x labels.
                             labelLowV11.Text = a.下限.保安基準.ToString();
@@ -228,7 +228,7 @@ namespace IDIS2015
                             labelHighV21.Text = a.上限.社内基準.ToString();
                             break;
 
-                    case (int)規制区分.規制2:
+                    case 2:
                             labelLowV12.Text = a.下限.保安基準.ToString();
                             labelHighV12.Text = a.上限.保安基準.ToString();
                             labelLowV22.Text = a.下限.社内基準.ToString();
@@ -251,7 +251,7 @@ namespace IDIS2015
 
             //規制1
             SpeedStandardValue limitValue = new SpeedStandardValue();
-            limitValue.規制 = (int)規制区分.規制1;
+            limitValue.規制 = 1;
             // Convert.ToDecimal throws FormatException on text that is not a number, so every
             // label must hold a parsable value here.
             limitValue.下限.保安基準 = Convert.ToDecimal(labelLowV11.Text);
@@ -262,7 +262,7 @@ namespace IDIS2015
 
             //規制2
             SpeedStandardValue limitClearValue = new SpeedStandardValue();
-            limitClearValue.規制 = (int)規制区分.規制2;
+            limitClearValue.規制 = 2;
             limitClearValue.下限.保安基準 = Convert.ToDecimal(labelLowV12.Text);
             limitClearValue.上限.保安基準 = Convert.ToDecimal(labelHighV12.Text);
             limitClearValue.下限.社内基準 = Convert.ToDecimal(labelLowV22.Text);

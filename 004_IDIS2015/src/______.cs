@@ -24,22 +24,22 @@ namespace IDIS2015
             // Without a wheelbase everything is treated as front.
             if (wbT.JudgeNoConnect())//ホイールベースできない場合
             {
-                ad = (byte)FRType.F;
+                ad = 1;
             }
             else
             {
                 string sFR = IDIS2015Common.車両データ.FRGet(axis);
                 if (sFR == "F")
                 {
-                    ad = (byte)FRType.F;
+                    ad = 1;
                 }
                 else if (sFR == "R")
                 {
-                    ad = (byte)FRType.R;
+                    ad = 2;
                 }
                 else
                 {
-                    ad = (byte)FRType.M;
+                    ad = 3;
                 }
             }
             return ad;
@@ -53,7 +53,7 @@ namespace IDIS2015
             // In 4WD with a wheelbase fitted, the axis is ignored and M is always used.
             if (!wbT.JudgeNoConnect() && wbS.モード.設定 == "4WD")//4WDの場合
             {
-                ad = (byte)FRType.M;
+                ad = 3;
             }
             else//ホイールベースできない場合、2WDの場合
             {
