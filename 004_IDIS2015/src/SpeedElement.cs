@@ -10,7 +10,7 @@ using CommunicationData.Remote;
 
 namespace IDIS2015
 {
-    public class SpeedElement: ElementControl
+    public partial class SpeedElement: ElementControl
     {
         private Dictionary<string, PictureBox> axisSelection;
         private Dictionary<int, PictureBox> judgmentValue;
@@ -241,17 +241,13 @@ namespace IDIS2015
             pForm.SMessageBar.MessageChange(車両諸元.メッセージ.表示);
         }
 
-        /// <summary>statusMode(ElementControl)の値：0 素子番号の入力だけ、1 試験選択画面からの確認</summary>
-        private const int D入力 = 0;
-        private const int C確認 = 1;
-
         protected override void Entry(bool wrightFlg)
         {
             base.Entry(wrightFlg);
 
             // In single-entry mode, confirming only ends the entry. Otherwise the speed test
             // screen starts.
-            if (statusMode == D入力)
+            if (statusMode == 0)
             {
                 Disable();
             }
@@ -268,12 +264,12 @@ namespace IDIS2015
             // Cancel returns to the screen the entry came from: single entry ends, confirmation
             // mode goes back to the speed check screen, and the all-test flow goes back to the
             // all-test screen.
-            if (statusMode == D入力)
+            if (statusMode == 0)
             {
                 //単体要素のみの場合
                 Disable();
             }
-            else if (statusMode == C確認)
+            else if (statusMode == 1)
             {
                 pForm.SpeedIc.TestView();
             }
@@ -289,7 +285,7 @@ namespace IDIS2015
             // cleared, so no test follows.
             if (!pForm.Info.BsType.JudgeNoConnect() && pForm.Info.BsType.Connect)
             {
-                if (statusMode == C確認)
+                if (statusMode == 1)
                 {
                     pForm.SpeedT.TestView();
                 }
@@ -444,7 +440,7 @@ namespace IDIS2015
         protected override void RemoteAction(RemoteData rData)
         {
             // Only presses in the ON state are handled. Other states are ignored.
-            if (rData.State == リモコン.チャタリング)
+            if (rData.State == 2)
             {
                 return;
             }
