@@ -3,7 +3,7 @@ using System.Linq;
 using XmlFileControl;
 using System.IO;
 using System.Drawing.Printing;
-using 印刷.記録簿;
+using static 印刷.記録簿;
 
 namespace IDIS2015.Printer.Dot
 {

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using IDIS2015.印刷.記録簿;
+using static 印刷.記録簿;
 
 namespace IDIS2015.Printer.Dot
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Drawing.Printing;
 using IDIS2015;
 using IDIS2015.Printer;
-using 印刷.記録簿;
+using static 印刷.記録簿;
 
 namespace IDIS2015.Printer.Dot
 {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using IDIS2015.Printer;
-using 印刷.ロール紙;
 using static 印刷.ロール紙;
 using XmlFileControl;
 using EmbeddedPC;
@@ -81,8 +80,8 @@ namespace IDIS2015.Printer.Roll
 			// The position offsets for the "ロール" paper entry shift every drawn item. If there is
 			// no such entry, both offsets are 0, so the layout prints exactly as the file defines
 			// it.
-			addX = ppVal == null ? 0 : ppVal.LR;
-			addY = ppVal == null ? 0 : ppVal.UD; 
+			addX = ppVal == null ? 0 : (float)ppVal.LR;
+			addY = ppVal == null ? 0 : (float)ppVal.UD; 
 			return base.Print( pc );
 		}
 		#endregion

@@ -1,4 +1,3 @@
-using CommonModule;
 using IDIS2015.Printer;
 using IDIS2015.Printer.Dot;
 using IniFileControl;

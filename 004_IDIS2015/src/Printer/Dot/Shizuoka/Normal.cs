@@ -1,7 +1,6 @@
 using System.Drawing.Printing;
 using IDIS2015.Printer;
 using IDIS2015.Printer.Dot;
-using CommonModule;
 using IniFileControl;
 
 

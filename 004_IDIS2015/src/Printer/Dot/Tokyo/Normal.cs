@@ -1,5 +1,4 @@
 using System.Drawing.Printing;
-using CommonModule;
 using IDIS2015.Printer;
 using IDIS2015.Printer.Dot;
 using IniFileControl;
