@@ -162,6 +162,8 @@ class MainBoard:
                 self.port.send(self.frame('00', req, p))
 
     def command(self, cmd, args):
+        if cmd not in ('temp', 'lock', 'version', 'speed', 'ss', 'brake', 'wb2', 'wb3', 'fail'):
+            return False
         a = [x.encode('ascii') for x in args]
         if cmd in ('temp', 'lock', 'version', 'speed') and len(a) == 1:
             self.values[cmd] = a[0]
