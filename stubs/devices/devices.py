@@ -55,14 +55,18 @@ class Port:
 
     def __init__(self, path, gap):
         self.path = path
-        self.fd = os.open(path, os.O_RDWR | os.O_NOCTTY)
+        # non-blocking: with nobody reading the program's end, frames are dropped as on an unheard line
+        self.fd = os.open(path, os.O_RDWR | os.O_NOCTTY | os.O_NONBLOCK)
         tty.setraw(self.fd)
         self.gap = gap
         self.lock = threading.Lock()
 
     def send(self, data):
         with self.lock:
-            os.write(self.fd, bytes(data))
+            try:
+                os.write(self.fd, bytes(data))
+            except BlockingIOError:
+                pass
             time.sleep(self.gap)
 
     def reader(self, handle):
@@ -72,6 +76,8 @@ class Port:
                 continue
             try:
                 chunk = os.read(self.fd, 4096)
+            except BlockingIOError:
+                continue
             except OSError:
                 time.sleep(0.5)  # the program's end is closed
                 continue
