@@ -299,6 +299,8 @@ def main():
                 ports['qr'].send(line.strip()[2:].strip().encode('shift_jis') + b'\r')
             else:
                 log('? ' + line.strip() + "  (type 'help'; or that device's port is missing)")
+                continue
+            log('done:', line.strip())
         except (ValueError, IndexError) as e:
             log('? ' + line.strip(), e)
 

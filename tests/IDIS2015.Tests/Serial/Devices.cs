@@ -18,6 +18,7 @@ namespace IDIS2015.Tests.Serial
     {
         private readonly Process proc;
         private readonly string dir;
+        private readonly AutoResetEvent done = new AutoResetEvent(false);
 
         public Devices()
         {
@@ -31,16 +32,22 @@ namespace IDIS2015.Tests.Serial
             psi.EnvironmentVariables["PYTHONIOENCODING"] = "utf-8";
             var ready = new ManualResetEventSlim();
             proc = Process.Start(psi);
-            proc.ErrorDataReceived += (s, e) => { if (e.Data != null && e.Data.StartsWith("devices ready")) ready.Set(); };
+            proc.ErrorDataReceived += (s, e) =>
+            {
+                if (e.Data != null && e.Data.StartsWith("devices ready")) ready.Set();
+                if (e.Data != null && e.Data.StartsWith("done:")) done.Set();
+            };
             proc.BeginErrorReadLine();
             if (!ready.Wait(10000)) throw new TimeoutException("the device stand-in did not start");
         }
 
+        /// <summary>Types a command and waits until the stand-in has carried it out.</summary>
         public void Type(string line)
         {
             byte[] b = Encoding.UTF8.GetBytes(line + "\n");
             proc.StandardInput.BaseStream.Write(b, 0, b.Length);
             proc.StandardInput.BaseStream.Flush();
+            Assert.True(done.WaitOne(5000), "the device stand-in did not take: " + line);
         }
 
         public static PortValue Port(string name) =>
