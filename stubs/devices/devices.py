@@ -55,14 +55,18 @@ class Port:
 
     def __init__(self, path, gap):
         self.path = path
-        self.fd = os.open(path, os.O_RDWR | os.O_NOCTTY)
+        # non-blocking: with nobody reading the program's end, frames are dropped as on an unheard line
+        self.fd = os.open(path, os.O_RDWR | os.O_NOCTTY | os.O_NONBLOCK)
         tty.setraw(self.fd)
         self.gap = gap
         self.lock = threading.Lock()
 
     def send(self, data):
         with self.lock:
-            os.write(self.fd, bytes(data))
+            try:
+                os.write(self.fd, bytes(data))
+            except BlockingIOError:
+                pass
             time.sleep(self.gap)
 
     def reader(self, handle):
@@ -72,6 +76,8 @@ class Port:
                 continue
             try:
                 chunk = os.read(self.fd, 4096)
+            except BlockingIOError:
+                continue
             except OSError:
                 time.sleep(0.5)  # the program's end is closed
                 continue
@@ -162,6 +168,8 @@ class MainBoard:
                 self.port.send(self.frame('00', req, p))
 
     def command(self, cmd, args):
+        if cmd not in ('temp', 'lock', 'version', 'speed', 'ss', 'brake', 'wb2', 'wb3', 'fail'):
+            return False
         a = [x.encode('ascii') for x in args]
         if cmd in ('temp', 'lock', 'version', 'speed') and len(a) == 1:
             self.values[cmd] = a[0]
@@ -291,6 +299,8 @@ def main():
                 ports['qr'].send(line.strip()[2:].strip().encode('shift_jis') + b'\r')
             else:
                 log('? ' + line.strip() + "  (type 'help'; or that device's port is missing)")
+                continue
+            log('done:', line.strip())
         except (ValueError, IndexError) as e:
             log('? ' + line.strip(), e)
 
