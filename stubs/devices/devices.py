@@ -128,8 +128,7 @@ class MainBoard:
             return
         p = self.payload(req, detail)
         if p is None:
-            log('main board: no value typed for request', req, '(see help); answering with its error code')
-            self.port.send(self.frame(req, req))
+            log('main board: no value typed for request', req, '(see help); no answer')
             return
         self.port.send(self.frame('00', req, p))
 
