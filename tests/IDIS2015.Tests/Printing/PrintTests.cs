@@ -20,12 +20,16 @@ namespace IDIS2015.Tests.Printing
     public sealed class ProgramFixture : IDisposable
     {
         private readonly Thread ui;
+        private readonly string ports = Environment.GetEnvironmentVariable("SERIALPORT_DIR");
         private Control invoker;
         public IDIS2015Info Info { get; private set; }
         public MainForm Form { get; private set; }
 
         public ProgramFixture()
         {
+            // No device is connected: the program finds no serial port (the device stand-in's ports
+            // belong to the serial tests of the same collection).
+            Environment.SetEnvironmentVariable("SERIALPORT_DIR", Path.Combine(Path.GetTempPath(), "idis2015-no-ports"));
             Exception error = null;
             var ready = new ManualResetEventSlim();
             ui = new Thread(() =>
@@ -107,9 +111,11 @@ namespace IDIS2015.Tests.Printing
                 Application.ExitThread();
             });
             ui.Join();
+            Environment.SetEnvironmentVariable("SERIALPORT_DIR", ports);
         }
     }
 
+    [Collection("devices")]
     public class PrintTests : IClassFixture<ProgramFixture>
     {
         private readonly ProgramFixture p;
