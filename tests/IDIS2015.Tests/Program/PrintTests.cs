@@ -2,129 +2,17 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using CommunicationData.Remote;
-using IniFileControl;
 using XmlFileControl;
-using ZalreVan.Common;
 using Xunit;
 
-namespace IDIS2015.Tests.Printing
+namespace IDIS2015.Tests.Program
 {
-    /// <summary>
-    /// The program as it starts (PROGRAM.ini and the data folder next to the exe) on a UI thread of
-    /// its own, printing to the CUPS queues of stubs/printer/setup.sh; cups-pdf writes each job to ~/PDF.
-    /// </summary>
-    public sealed class ProgramFixture : IDisposable
+    /// <summary>Printing through the started program (ProgramFixture), to the CUPS queues of stubs/printer/setup.sh; cups-pdf writes each job to ~/PDF.</summary>
+    public partial class ProgramTests
     {
-        private readonly Thread ui;
-        private readonly string ports = Environment.GetEnvironmentVariable("SERIALPORT_DIR");
-        private Control invoker;
-        public IDIS2015Info Info { get; private set; }
-        public MainForm Form { get; private set; }
-
-        public ProgramFixture()
-        {
-            // No device is connected: the program finds no serial port (the device stand-in's ports
-            // belong to the serial tests of the same collection).
-            Environment.SetEnvironmentVariable("SERIALPORT_DIR", Path.Combine(Path.GetTempPath(), "idis2015-no-ports"));
-            Exception error = null;
-            var ready = new ManualResetEventSlim();
-            ui = new Thread(() =>
-            {
-                try
-                {
-                    invoker = new Control();
-                    invoker.CreateControl();
-                    Info = new IDIS2015Info();
-                    Start(Info);
-                    Form = new MainForm(Info);
-                    var handle = Form.Handle;
-                    Assert.True(Form.DelayLoad());
-                }
-                catch (Exception e)
-                {
-                    error = e;
-                }
-                ready.Set();
-                if (error == null)
-                {
-                    Application.Run();
-                }
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            ready.Wait();
-            if (error != null)
-            {
-                throw new Exception("start-up failed", error);
-            }
-        }
-
-        /// <summary>
-        /// LoadCheck's steps. ReadINI reads PROGRAM.ini from Application.StartupPath, the test host's
-        /// folder here, so the paths are read from the PROGRAM.ini next to IDIS2015.exe, relative to
-        /// that folder as when the program runs from it.
-        /// </summary>
-        private static void Start(IDIS2015Info info)
-        {
-            string dir = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
-            Environment.CurrentDirectory = dir;
-            Assert.True(clsGlobalFnc.LoadCheck(clsGlobalVal.enmBoot.DevelopmentMode, false, false, false, false, false));
-            info.ProgramInfo = new ProgramIni { FilePath = Path.Combine(dir, ProgramIni.FileName) };
-            info.ProgramInfo.Read();
-            var path = info.ProgramInfo.PathInfo;
-            info.ImageDataPath = path["ImageData"];
-            info.SettingDataPath = path["SettingData"];
-            info.StandardDataPath = path["StandardData"];
-            info.CarDataPath = path["CarData"];
-            info.BeforeCarDataPath = Path.Combine(info.CarDataPath, "検査中");
-            info.BeforeIDISCarDataPath = Path.Combine(info.BeforeCarDataPath, "IDIS");
-            info.BeforeExCarDataPath = Path.Combine(info.BeforeCarDataPath, "連動");
-            info.BeforeNewCarDataPath = Path.Combine(info.BeforeCarDataPath, "新規");
-            info.AfterCarDataPath = Path.Combine(info.CarDataPath, "検査後");
-            info.AfterIDISCarDataPath = Path.Combine(info.AfterCarDataPath, "IDIS");
-            info.AfterExCarDataPath = Path.Combine(info.AfterCarDataPath, "連動");
-            info.LinkDatakPath = path["LinkData"];
-            info.MasterDataPath = path["MasterData"];
-            info.PositionDataPath = path["PositionData"];
-            info.SoundDataPath = path["SoundData"];
-            info.LogDataPath = path["LogData"];
-            info.ISlipDataPath = path["ISlipData"];
-            Assert.True((bool)typeof(IDIS2015Info).GetMethod("ReadXML1", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(info, null));
-        }
-
-        /// <summary>Runs on the program's UI thread.</summary>
-        public void Run(Action a)
-        {
-            invoker.Invoke(a);
-        }
-
-        public void Dispose()
-        {
-            Run(() =>
-            {
-                Form.Dispose();
-                Info.Dispose();
-                Application.ExitThread();
-            });
-            ui.Join();
-            Environment.SetEnvironmentVariable("SERIALPORT_DIR", ports);
-        }
-    }
-
-    [Collection("devices")]
-    public class PrintTests : IClassFixture<ProgramFixture>
-    {
-        private readonly ProgramFixture p;
-
-        public PrintTests(ProgramFixture fixture)
-        {
-            p = fixture;
-        }
-
         /// <summary>The vehicle being inspected: its plate and a side slip of OUT 3.2 on the front axle.</summary>
         private CarData Vehicle()
         {
