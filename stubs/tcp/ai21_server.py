@@ -1,7 +1,8 @@
 #!/usr/bin/env python3
 """Stands in for the ai21/calvalia inspection-system server that the program's ai21Client connects to
 (ComputerSetting.xml 接続先 IP/Port, or each ai21MultiSetting.xml 接続先). Records are 355 bytes, Shift_JIS:
-a 100-byte control part and a 255-byte data part whose Record1 header carries the command code at bytes 108-113.
+a 100-byte control part and a 255-byte data part whose Record1 header carries the command code at bytes 108-113
+(the result records 2-5 have no header: their data part starts with the fields, so it is printed whole).
 
 It prints every record the program sends, answers the program's delete record (10A000) with 20A000 echoing its
 fields, and sends the records typed on standard input:
@@ -45,7 +46,7 @@ class Server:
                 code = rec[108:114]
                 print('received control=%s seq=%s code=%s data=[%s]' % (
                     rec[48:49].decode(), rec[49:52].decode().strip(), code.decode(SJIS, 'replace'),
-                    rec[114:].decode(SJIS, 'replace').rstrip()), flush=True)
+                    rec[100:].decode(SJIS, 'replace').rstrip()), flush=True)
                 if code == b'10A000':
                     self.record(b'1', b'20A000', rec[114:])
 

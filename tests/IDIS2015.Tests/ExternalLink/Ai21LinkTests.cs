@@ -1,82 +1,51 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
-using System.Threading.Tasks;
 using global::ExternalLink;
+using IDIS2015.Tests.Serial;
 using XmlFileControl;
 using Xunit;
 
 namespace IDIS2015.Tests.ExternalLink
 {
     /// <summary>
-    /// calvalia (ai21): IDIS is the TCP client of the shop server on 127.0.0.1. The server here is a
-    /// loopback listener inside the test that answers as ai21 does: vehicle records 1-5 for an order
-    /// request, 20A000 for every delete record (10A000) the program sends.
+    /// calvalia (ai21): IDIS is the TCP client of the shop server, here stubs/tcp/ai21_server.py on 127.0.0.1 and a
+    /// free port, set in ComputerSetting 接続先 as IDIS2015Info.ExternalLinkStart passes it to the controller.
+    /// The server prints each record it gets, answers the delete record (10A000) with 20A000 and sends the typed ones.
     /// </summary>
     public class Ai21LinkTests
     {
-        static readonly Encoding SJIS = LinkFolder.SJIS;
-
-        /// <summary>A 355-byte record: control part (code '0' more follow, '1' last) and data part.</summary>
-        static byte[] Frame(char control, string code, string text)
-        {
-            string head = "0" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "127.0.0.1".PadRight(30) + control + "0  ";
-            return SJIS.GetBytes(head.PadRight(100) + "HC90N940" + code + "1" + text)
-                .Concat(Enumerable.Repeat((byte)' ', 355)).Take(355).ToArray();
-        }
-
-        /// <summary>Serves one client: every record received goes to the list.</summary>
-        static async Task Serve(TcpListener listener, List<byte[]> received)
-        {
-            using (var client = await listener.AcceptTcpClientAsync())
-            {
-                var stream = client.GetStream();
-                var buf = new byte[355];
-                while (true)
-                {
-                    int n = 0;
-                    while (n < 355)
-                    {
-                        int r = await stream.ReadAsync(buf, n, 355 - n);
-                        if (r == 0) return;
-                        n += r;
-                    }
-                    lock (received) received.Add(buf.ToArray());
-                    string code = SJIS.GetString(buf, 108, 6);
-                    var reply = new List<byte[]>();
-                    if (code == "102000")          // order request: 車両1..5
-                        reply.AddRange(new[] {
-                            Frame('0', "202000", ""),
-                            Frame('0', "202100", "00112345" + "1234" + "300" + "ｱ" + "品川    " + "20180101"),
-                            Frame('0', "202200", ""),
-                            Frame('0', "202300", ""),
-                            Frame('1', "202400", "123450001" + "10500" + "05500" + "05000" + "0" + "2" + "000") });
-                    else if (code == "10A000")     // delete: answered
-                        reply.Add(Frame('1', "20A000", ""));
-                    foreach (var f in reply) await stream.WriteAsync(f, 0, f.Length);
-                }
-            }
-        }
-
         [Fact]
         public void OrderRequestBringsTheVehicle_AndResultSendIsAnswered()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var received = new List<byte[]>();
-            var server = Serve(listener, received);
+            var set = new ComputerSetting();
+            set.接続先.IP.設定 = "127.0.0.1";
+            set.接続先.Port.値 = TcpTests.FreePort();
+            var my = new IPInformation();
+            my.IP.設定 = "127.0.0.1";
+
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "IDIS2015.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
+            var psi = new ProcessStartInfo("python3", "\"" + Path.Combine(root, "stubs/tcp/ai21_server.py") + "\" --host "
+                + set.接続先.IP.設定 + " --port " + set.接続先.Port.値)
+            { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true,
+              StandardOutputEncoding = Encoding.UTF8 };
+            psi.EnvironmentVariables["PYTHONIOENCODING"] = "utf-8";
+            var printed = new List<string>();
+            var server = Process.Start(psi);
+            DataReceivedEventHandler keep = (s, e) => { if (e.Data != null) lock (printed) printed.Add(e.Data); };
+            server.OutputDataReceived += keep;
+            server.ErrorDataReceived += keep;
+            server.BeginOutputReadLine();
+            server.BeginErrorReadLine();
+            Func<string, string[]> lines = text => { lock (printed) return printed.Where(l => l.Contains(text)).ToArray(); };
+
             using (var f = new LinkFolder())
             {
-                var my = new IPInformation();
-                my.IP.設定 = "127.0.0.1";
-                var you = new IPInformation();
-                you.IP.設定 = "127.0.0.1";
-                you.Port.値 = ((IPEndPoint)listener.LocalEndpoint).Port;
-                var ai21 = new ai21Controller(f.ExBefore, f.Assist, my, you);
+                var ai21 = new ai21Controller(f.ExBefore, f.Assist, my, set.接続先);
                 CarData car = null;
                 ai21TempData temp = null;
                 string state = null;
@@ -84,13 +53,24 @@ namespace IDIS2015.Tests.ExternalLink
                 ai21.ToState = s => state = s;
                 try
                 {
+                    Assert.True(LinkFolder.Wait(() => lines("listening on").Any()));
                     ai21.MonitoringStart(200);
                     Assert.True(LinkFolder.Wait(() => ai21.State >= 1));
 
                     ai21.DataReceive("12345");
+                    Assert.True(LinkFolder.Wait(() => lines("code=102000").Any()));
+                    Assert.Contains("data=[N940HC90102000" + "12345", lines("code=102000")[0]);
+                    // 車両1..5 (検索結果 1, then the record's fields at the ResponseData2/5 offsets), the last with control code 1.
+                    byte[] typed = Encoding.UTF8.GetBytes(string.Join("\n",
+                        "rec 202000 1",
+                        "rec 202100 1" + "00112345" + "1234" + "300" + "ｱ" + "品川    " + "20180101",
+                        "rec 202200 1",
+                        "rec 202300 1",
+                        "last 202400 1" + "123450001" + "10500" + "05500" + "05000" + "0" + "2" + "000") + "\n");
+                    server.StandardInput.BaseStream.Write(typed, 0, typed.Length);
+                    server.StandardInput.BaseStream.Flush();
                     Assert.True(LinkFolder.Wait(() => car != null));
-                    Assert.Equal("12345", SJIS.GetString(received[0], 114, 5));
-                    Assert.Equal("10A000", SJIS.GetString(received[1], 108, 6));   // the program's delete after 車両5
+                    Assert.Single(lines("code=10A000"));                                  // the program's delete after 車両5
                     Assert.Equal("1234", car.車両情報.車両番号.四桁番号);
                     Assert.Equal("あ", car.車両情報.車両番号.かな);
                     Assert.Equal(5000, car.ブレーキ.諸元.重量.後後軸);
@@ -101,17 +81,20 @@ namespace IDIS2015.Tests.ExternalLink
                     temp.Serialize(car);
                     Assert.False(ai21.ResultSend(car));
                     Assert.True(LinkFolder.Wait(() => state == "送信完了"));
-                    // 結果1 (502000) .. 結果5, the last with control code 1, then the delete record.
-                    Assert.Equal(8, received.Count);
-                    Assert.Equal("502000", SJIS.GetString(received[2], 108, 6));
-                    Assert.Equal("0011234512343", SJIS.GetString(received[3], 100, 13));  // 結果2: order, plate
-                    Assert.Equal(new[] { '0', '1' }, new[] { (char)received[5][48], (char)received[6][48] });
-                    Assert.Equal("10A000", SJIS.GetString(received[7], 108, 6));
+                    // 結果1 (502000) .. 結果5, the last with control code 1, then the delete record, answered.
+                    string[] sent;
+                    lock (printed) sent = printed.SkipWhile(l => !l.Contains("code=10A000")).Skip(1).ToArray();
+                    Assert.Equal(6, sent.Length);
+                    Assert.StartsWith("received control=0 seq=0 code=502000", sent[0]);
+                    Assert.Contains("data=[0011234512343", sent[1]);             // 結果2: order, plate
+                    Assert.StartsWith("received control=1 seq=4 ", sent[4]);
+                    Assert.Contains("code=10A000", sent[5]);
                 }
                 finally
                 {
                     ai21.Dispose();
-                    listener.Stop();
+                    server.StandardInput.Close();
+                    if (!server.WaitForExit(5000)) server.Kill();
                 }
             }
         }

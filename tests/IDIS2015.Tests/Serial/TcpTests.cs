@@ -17,7 +17,7 @@ namespace IDIS2015.Tests.Serial
 {
     public class TcpTests
     {
-        private static int FreePort()
+        internal static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
