@@ -141,7 +141,7 @@ namespace IDIS2015
 
         protected override void RemoteAction(RemoteData rData)
         {
-            if (rData.State == 2 || labelList.Count == 0)
+            if (rData.State == 2 || labelList.Count == 0 && rData.Key != "戻る")
             {
                 return;
             }

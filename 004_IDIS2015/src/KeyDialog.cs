@@ -72,6 +72,14 @@ namespace IDIS2015
         }
 
         /// <summary>
+        /// 表示(切替先なし)
+        /// </summary>
+        public override void Indicate(ダイアログ.背景情報 bInfo, Func<string> getF, Action<string> setA)
+        {
+            Indicate(bInfo, getF, setA, null);
+        }
+
+        /// <summary>
         /// ラベル群を生成(基底は前回のラベルを消す)
         /// </summary>
         protected virtual void LabelsGenerate()

@@ -74,8 +74,8 @@ namespace IDIS2015
 
             // 番号なし(NoNumber)を除き、新しい順
             carList = folders.Where(Directory.Exists)
-                .SelectMany(f => Directory.GetFiles(f, "*.xml").Select(p => new { f, n = Path.GetFileNameWithoutExtension(p) }))
-                .Where(p => p.n != "NoNumber")
+                .SelectMany(f => Directory.GetFiles(f, "*.xml").Select(p => new { f, n = Path.GetFileName(p) }))
+                .Where(p => p.n != "NoNumber.xml")
                 .Select(p => new CarData(pForm.Info.AssistD).DeSerialize(p.f, p.n) as CarData)
                 .Where(c => c != null)
                 .OrderByDescending(c => c.AccessTimeGet())
