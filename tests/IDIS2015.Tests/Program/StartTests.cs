@@ -22,6 +22,8 @@ namespace IDIS2015.Tests.Program
         [Fact]
         public void ShippedDataLoadsAndTheRemotesOkOpensTheMenu()
         {
+            // Other program tests may have left the title: it is shown again as the program shows it.
+            if (p.Form.ActivateControl != p.Form.TitleC) p.Run(() => p.Form.TitleC.View());
             dev.Type("key 1");
             p.WaitFor(() => p.Form.MessageD1.Visible, 10);
             dev.Type("key 1");
