@@ -72,9 +72,9 @@ namespace IDIS2015
     public enum 検査モード
     {
         /// <summary>TestView、ManualView</summary>
-        通常 = 0,
-        /// <summary>EasyView</summary>
-        簡易 = 1,
+        検査 = 0,
+        /// <summary>EasyView(判定も記録もしない通常の測定。SideSlipBaseが簡易の分岐に使う)</summary>
+        通常 = 1,
         /// <summary>ResultView</summary>
         結果 = 2,
         /// <summary>AllTestView</summary>
