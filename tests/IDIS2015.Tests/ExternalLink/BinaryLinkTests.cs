@@ -62,8 +62,13 @@ namespace IDIS2015.Tests.ExternalLink
                     conv.MonitoringStart(200);
                     Assert.True(LinkFolder.Wait(() => File.Exists(Path.Combine(f.FA2OA, "REQ"))));
                     Assert.Equal(1, conv.State);
-                    File.WriteAllBytes(Path.Combine(f.OA2FA, "SYNC"), new byte[0]);
-                    Assert.True(received.Wait(10000));
+                    // Mono's file watcher may miss an event under load; the peer then writes SYNC again.
+                    for (int i = 0; i < 3 && !received.IsSet; i++)
+                    {
+                        File.WriteAllBytes(Path.Combine(f.OA2FA, "SYNC"), new byte[0]);
+                        received.Wait(10000);
+                    }
+                    Assert.True(received.IsSet);
                     Assert.True(LinkFolder.Wait(() => !File.Exists(Path.Combine(f.OA2FA, "SYNC"))));
 
                     var car = f.Car();
