@@ -62,7 +62,7 @@ namespace IDIS2015.Tests.ExternalLink
                     conv.MonitoringStart(200);
                     Assert.True(LinkFolder.Wait(() => File.Exists(Path.Combine(f.FA2OA, "REQ"))));
                     Assert.Equal(1, conv.State);
-                    // Mono's file watcher may miss an event under load; the peer then writes SYNC again.
+                    // A SYNC that is not taken (seen after the program tests have run, under Mono) is written again, as the peer would.
                     for (int i = 0; i < 3 && !received.IsSet; i++)
                     {
                         File.WriteAllBytes(Path.Combine(f.OA2FA, "SYNC"), new byte[0]);
