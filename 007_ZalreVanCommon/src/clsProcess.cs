@@ -1,34 +1,20 @@
-using System;
 using System.Diagnostics;
-using System.IO;
 
 namespace ZalreVan.Common
 {
     /// <summary>
     /// 外部プロセス起動クラス
+    /// Stands in for the launcher of the remote-maintenance tool, an outside program that is not part of this tree:
+    /// no such tool runs here, so it starts nothing.
     /// </summary>
     public class clsProcess
     {
-        /// <summary>リモートメンテナンスツールの実行ファイル名(実行ファイルのフォルダ)</summary>
-        public const string RemoteMenteFile = "RemoteMente.exe";
-
         /// <summary>
-        /// リモートメンテナンスツールを起動します。無効の場合・ツールが無い場合は何もしません。
+        /// リモートメンテナンスツールを起動します。ツールが無いので何も起動せず、falseを返します。
         /// </summary>
         public bool RemoteMenteRun(bool enabled, ProcessWindowStyle style)
         {
-            if (!enabled) return false;
-            try
-            {
-                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, RemoteMenteFile);
-                if (!File.Exists(path)) return false;
-                Process.Start(new ProcessStartInfo(path) { WindowStyle = style });
-                return true;
-            }
-            catch (Exception)
-            {
-                return false;
-            }
+            return false;
         }
     }
 }
