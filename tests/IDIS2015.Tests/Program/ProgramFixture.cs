@@ -1,15 +1,15 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
-using ZalreVan.Common;
 
 namespace IDIS2015.Tests.Program
 {
     /// <summary>
-    /// The program as Program.Main starts it, on a UI thread of its own: PROGRAM.ini and the data folder next to
+    /// The program started by Program.Main, on a UI thread of its own: PROGRAM.ini and the data folder next to
     /// IDIS2015.exe, LoadCheck, MainForm, whose title runs DelayLoad; the serial ports are the device stand-in's.
     /// One program a test run: Mono's Windows Forms runs one UI thread at a time.
     /// </summary>
@@ -18,7 +18,6 @@ namespace IDIS2015.Tests.Program
         private readonly Thread ui;
         private readonly string ini = Path.Combine(Application.StartupPath, "PROGRAM.ini");
         private readonly bool copied;
-        private bool checkedOk;
         private Exception error;
 
         public IDIS2015Info Info { get; private set; }
@@ -36,13 +35,8 @@ namespace IDIS2015.Tests.Program
             {
                 try
                 {
-                    using (Info = new IDIS2015Info())
-                    {
-                        checkedOk = Info.LoadCheck(clsGlobalVal.enmBoot.DevelopmentMode, false, false, false, false, false);
-                        if (!checkedOk) return;
-                        Form = new MainForm(Info);
-                        Application.Run(Form);
-                    }
+                    // Program.Main, run as the entry assembly (the version page reads it).
+                    AppDomain.CurrentDomain.ExecuteAssembly(typeof(MainForm).Assembly.Location);
                 }
                 catch (Exception e)
                 {
@@ -52,7 +46,8 @@ namespace IDIS2015.Tests.Program
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             // The title is the active page once DelayLoad has returned true (false exits the application).
-            WaitFor(() => Form != null && Form.TitleC != null && Form.ActivateControl == Form.TitleC, 60);
+            WaitFor(() => (Form = Application.OpenForms.OfType<MainForm>().FirstOrDefault()) != null && Form.TitleC != null && Form.ActivateControl == Form.TitleC, 60);
+            Info = Form.Info;
         }
 
         /// <summary>Runs on the program's UI thread.</summary>
@@ -66,7 +61,7 @@ namespace IDIS2015.Tests.Program
             var watch = Stopwatch.StartNew();
             while (!done())
             {
-                Assert.True(ui.IsAlive, "the program ended: " + (checkedOk ? error?.ToString() : "LoadCheck failed"));
+                Assert.True(ui.IsAlive, "the program ended: " + error);
                 Assert.True(watch.Elapsed.TotalSeconds < seconds, "timed out");
                 Thread.Sleep(100);
             }

@@ -195,6 +195,43 @@ namespace IDIS2015.Tests.Program
             }
         }
 
+        /// <summary>
+        /// ↑ from the settings' first page opens the Ver unit: the program's product, version and copyright; → the
+        /// module page: a part's file version, read next to the program (Application.StartupPath, here the test
+        /// host's folder), and the main board's version (request 0f).
+        /// </summary>
+        [Fact]
+        public void Settings_VersionPagesShowTheAssembliesAndTheBoardVersion()
+        {
+            string dll = Path.Combine(Application.StartupPath, "CommunicationData.dll");
+            bool copied = !File.Exists(dll);
+            if (copied) File.Copy(typeof(CommunicationData.BaseData).Assembly.Location, dll);
+            try
+            {
+                ToMenu();
+                p.Run(() => p.Form.MenuC.View(0, 0, 1));
+                Key(1);
+                p.WaitFor(() => p.Form.ActivateControl == p.Form.SysS, 10);
+                Key(3);
+                p.WaitFor(() => p.Form.ActivateControl == p.Form.VersionC1, 10);
+                Assert.Equal("IDIS2015", Text(p.Form.VersionC1, "labelProductNameV"));
+                Assert.Equal("1.0.0.0", Text(p.Form.VersionC1, "labelSoftVerV"));
+                Assert.Contains("IDIS2015", Text(p.Form.VersionC1, "labelCopyrightV"));
+
+                dev.Type("version 01020304");
+                Key(6);
+                p.WaitFor(() => p.Form.ActivateControl == p.Form.VersionC2, 10);
+                p.WaitFor(() => Text(p.Form.VersionC2, "label10V") == "1.2.3.4", 10);
+                Assert.Equal("1.0.0.0", Text(p.Form.VersionC2, "label1V"));
+                Key(2);
+                p.WaitFor(() => p.Form.ActivateControl == p.Form.MenuC, 10);
+            }
+            finally
+            {
+                if (copied) File.Delete(dll);
+            }
+        }
+
         /// <summary>The proof item shows the eight standard screens one OK after another, and the last OK returns to the menu.</summary>
         [Fact]
         public void Proof_WalksTheStandardScreensBackToTheMenu()
