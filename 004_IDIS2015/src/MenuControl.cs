@@ -165,8 +165,8 @@ namespace IDIS2015
             int col = now.Main == 2 ? 3 : now.Item;
             switch (rData.Key)
             {
-                case "OK": now.実行(); return;
-                case "簡易": if (now.簡易 != null) { now.簡易(); } return;
+                // OK の長押しは検査の簡易測定(簡易の無い項目は OK と同じ)
+                case "OK": if (rData.State == 1 && now.簡易 != null) { now.簡易(); } else { now.実行(); } return;
                 case "ENTRY": pForm.NumberS.BeforeView(); return;
                 case "TEST": pForm.AllTestC.FirstView(); return;
                 case "RESULT": pForm.ResultC.ResultView(); return;
