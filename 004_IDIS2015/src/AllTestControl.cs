@@ -195,7 +195,20 @@ namespace IDIS2015
                     started = false;
                     break;
             }
-            if (!started)
+            if (pForm.MessageD1.Visible)
+            {
+                // チェックのない項目は素子がメッセージを出す: 閉じる処理を受け直し(見えない素子に受信を戻させない)、閉じてから次の項目へ
+                pForm.MessageD1.Indicate(ダイアログ.小, () =>
+                {
+                    pForm.Info.RemoteControl.ToSub(pForm.ActivateControl.RemoteDataReceive);
+                    return "チェックが入力されていません。";
+                }, t =>
+                {
+                    pForm.Info.RemoteControl.ToAdd(pForm.ActivateControl.RemoteDataReceive);
+                    ViewEx(1);
+                });
+            }
+            else if (!started)
             {
                 ViewEx(1);
             }
