@@ -72,10 +72,10 @@ namespace IDIS2015
             base.View();
             history = after;
 
-            // 番号なし(NoNumber)を除き、新しい順
+            // 番号なし(NoNumber)とai21連動の一時データ(<ナンバー>_calvalia.xml)を除き、新しい順
             carList = folders.Where(Directory.Exists)
                 .SelectMany(f => Directory.GetFiles(f, "*.xml").Select(p => new { f, n = Path.GetFileName(p) }))
-                .Where(p => p.n != "NoNumber.xml")
+                .Where(p => p.n != "NoNumber.xml" && !p.n.EndsWith(IDIS2015Common.車両データ.ai21TempName + ".xml"))
                 .Select(p => new CarData(pForm.Info.AssistD).DeSerialize(p.f, p.n) as CarData)
                 .Where(c => c != null)
                 .OrderByDescending(c => c.AccessTimeGet())

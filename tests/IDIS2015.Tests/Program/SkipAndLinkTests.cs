@@ -1,10 +1,14 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using XmlFileControl;
 using Xunit;
 
 namespace IDIS2015.Tests.Program
 {
     /// <summary>
-    /// The all-items run past an item the vehicle does not check.
+    /// The all-items run past an item the vehicle does not check, and the vehicle list with the calvalia link's
+    /// order data beside a vehicle.
     /// </summary>
     public partial class ProgramTests
     {
@@ -23,6 +27,29 @@ namespace IDIS2015.Tests.Program
             p.WaitFor(() => p.Form.ActivateControl == p.Form.AllTestC, 10);
 
             Assert.Equal(85m, car.その他.警音器.結果.暗騒音);
+        }
+
+        /// <summary>A vehicle ordered through the calvalia link, written with its order data (&lt;plate&gt;_calvalia.xml), is listed once.</summary>
+        [Fact]
+        public void VehicleList_ShowsALinkedVehicleOnce()
+        {
+            var car = (CarData)new CarData(p.Info.AssistD).DeSerialize(p.Info.BeforeNewCarDataPath, "NoNumber");
+            car.車両情報.車両番号.NumberSet("横浜　　 500 さ 2468.xml");
+            car.Serialize(p.Info.BeforeExCarDataPath);
+            var order = new ai21TempData(car) { 受注番号 = "12345" };
+            order.Serialize(car);
+            try
+            {
+                ToMenu();
+                Key(24);
+                p.WaitFor(() => p.Form.ActivateControl == p.Form.NumberS && Listed("2468"), 10);
+                Assert.Equal(1, Ui(() => p.Form.NumberS.Controls.OfType<Label>().Count(l => l.Text.Contains("2468"))));
+            }
+            finally
+            {
+                File.Delete(order.GetFilePath());
+                File.Delete(car.GetFilePath());
+            }
         }
     }
 }
