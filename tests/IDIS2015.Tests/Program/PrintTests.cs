@@ -60,7 +60,7 @@ namespace IDIS2015.Tests.Program
                 {
                     Thread.Sleep(500);
                     var ps = Process.Start(new ProcessStartInfo("pdftotext", "-raw \"" + pdf.FullName + "\" -")
-                    { RedirectStandardOutput = true, UseShellExecute = false });
+                    { RedirectStandardOutput = true, UseShellExecute = false, StandardOutputEncoding = System.Text.Encoding.UTF8 });
                     string text = ps.StandardOutput.ReadToEnd();
                     ps.WaitForExit();
                     return text;

@@ -113,7 +113,11 @@ namespace IDIS2015.Tests.Program
             p.WaitFor(() => p.Form.ActivateControl == p.Form.NumberS && Listed("30C"), 10);
         }
 
-        /// <summary>A plate read from the QR reader (type B: header/plate/-/body number/engine/1) fills the page; 確定 writes it.</summary>
+        /// <summary>
+        /// A plate read from the QR reader (type B: header/plate/-/body number/engine/1) and the first registration (type C:
+        /// header/-/type and class/expiry/first registration/body number/four axle weights/01, "18/4/1" read in the ja-JP
+        /// culture; no weights, as the print tests print this vehicle) fill the page; 確定 writes it.
+        /// </summary>
         [Fact]
         public void NewVehicle_PlateFromTheQrReader_IsWritten()
         {
@@ -131,6 +135,9 @@ namespace IDIS2015.Tests.Program
                 dev.Type("qr 2/練馬  300さ5678/-/ABC123/XYZ/1");
                 p.WaitFor(() => Text(p.Form.CarE1, "label4NumberV") == "5678", 10);
                 Assert.Equal("練馬", Text(p.Form.CarE1, "labelBranchNameV"));
+                dev.Type("qr 2/-/123456789/300401/1804/ABC123/-/-/-/-/01");
+                p.WaitFor(() => Text(p.Form.CarE1, "labelYearV") == "30", 10);
+                Assert.Equal("4", Text(p.Form.CarE1, "labelMonthV"));
                 Key(19);
                 p.WaitFor(() => File.Exists(file), 10);
             }
