@@ -86,6 +86,8 @@ namespace IDIS2015
 			labelTitle.AutoSize = false;
 			labelTitle.Width = width;
 			TextSet(title);
+			// The height kept from the earlier text can be short of this line's, and Label draws no line that does not fit.
+			labelTitle.Height = labelTitle.PreferredHeight;
 			PositionSet();
 		}
 

@@ -176,7 +176,10 @@ namespace IDIS2015.Tests.Program
             p.WaitFor(() => File.Exists(BeforeFile(plate)) && !File.Exists(after), 10);
         }
 
-        /// <summary>The settings item asks for the password; with it each settings page opens with → up to the PC link page.</summary>
+        /// <summary>
+        /// The settings item asks for the password; with it each settings page opens with → up to the PC link page. The
+        /// title (MiddleTitleBar, 700 wide) is as high as its line, which Mono's Label draws only then.
+        /// </summary>
         [Fact]
         public void Settings_OpenWithThePasswordAndShowEachPage()
         {
@@ -189,6 +192,8 @@ namespace IDIS2015.Tests.Program
                 p.WaitFor(() => p.Form.PasswordD.Visible, 10);
                 Key(8, 9, 1);
                 p.WaitFor(() => p.Form.ActivateControl == p.Form.SysS, 10);
+                var title = (Label)Ui(() => p.Form.MTitleBar.Controls.Find("labelTitle", true)[0]);
+                Assert.True(Ui(() => title.Height >= title.PreferredHeight));
                 Pages(6, 14);
                 Assert.Same(p.Form.CompS, p.Form.ActivateControl);
                 // The PC link page has drawn its values to the end (the kind's contents replace the designer's text).
