@@ -92,16 +92,27 @@ namespace IDIS2015.Tests.Program
             Assert.Equal(3, car.サイドスリップ.各軸判定("FF"));
         }
 
-        /// <summary>The main brake of the front axle: AD 300/280 on a span of 1000 is 1500/1400 N of the 5000 N tester.</summary>
+        /// <summary>
+        /// The main brake of the front axle: AD 300/280 on a span of 1000 is 1500/1400 N of the 5000 N tester. With axles
+        /// of 1500 and 500 kg making up the 2000 kg vehicle (else 確定 asks), the difference 0.7, the sum 19.3 and the
+        /// total 14.5 N/kg are within the shipped limits.
+        /// </summary>
         [Fact]
-        public void Brake_StoresTheHeldForces()
+        public void Brake_StoresTheHeldForcesAndJudgesThem()
         {
-            CarData car = MenuWith(c => c.ブレーキ.諸元.主ブレーキ.前前軸.検査有無 = true);
+            CarData car = MenuWith(c =>
+            {
+                c.ブレーキ.諸元.主ブレーキ.前前軸.検査有無 = true;
+                c.ブレーキ.諸元.重量.前前軸 = 1500;
+                c.ブレーキ.諸元.重量.後後軸 = 500;
+                c.ブレーキ.諸元.重量.車両重量 = 2000;
+            });
             dev.Type("brake +0300 +0280");
             RollerTest(28, () => p.Form.BrakeIc, () => p.Form.BrakeE, () => p.Form.BrakeT);
 
             Assert.Equal(1500, car.ブレーキ.結果.主ブレーキ.前前軸.HOLD値.左値);
             Assert.Equal(1400, car.ブレーキ.結果.主ブレーキ.前前軸.HOLD値.右値);
+            Assert.Equal(5, car.ブレーキ.総合判定(car.車両情報.車体形状));
         }
 
         /// <summary>The speedometer at 40 km/h against the tester's 38.5 km/h, within the new rule's 30.9-42.5.</summary>
