@@ -2,9 +2,11 @@
 """Stands in for the CSPhoto camera/photo application: a TCP client of the program's CSPhoto server (port 55000).
 It prints each frame the program sends ("STX" + plate + 検査名 + 検査種類 + 検査軸 + BCC + "ETX", UTF-16LE) and
 sends each line typed on standard input as "STX" + line + "ETX". The program listens on its host's first IPv4
-address (TCPBase.GetIPAddress("localhost")), which is the default --host here."""
+address (TCPBase.GetIPAddress("localhost")): under Mono the first one of an interface other than the loopback, the
+resolver's address of the host name when there is none; that is the default --host here."""
 import argparse
 import socket
+import subprocess
 import sys
 import threading
 
@@ -25,7 +27,8 @@ def frames(sock):
 
 def main():
     ap = argparse.ArgumentParser(description=__doc__)
-    ap.add_argument('--host', default=socket.gethostbyname(socket.gethostname()))
+    own = subprocess.run(['hostname', '-I'], capture_output=True, text=True).stdout.split()
+    ap.add_argument('--host', default=next((a for a in own if '.' in a), socket.gethostbyname(socket.gethostname())))
     ap.add_argument('--port', type=int, default=55000)
     opt = ap.parse_args()
     sock = socket.create_connection((opt.host, opt.port), timeout=10)
