@@ -49,14 +49,20 @@ namespace IDIS2015.Tests.Program
             p.WaitFor(() => p.Form.ActivateControl == p.Form.MenuC, 10);
         }
 
-        /// <summary>ENTRY twice: the vehicle list, then a new vehicle's first page, whose first field OK takes.</summary>
-        private void NewVehicle()
+        /// <summary>ENTRY twice: the vehicle list, then a new vehicle's first page.</summary>
+        private void NewVehiclePage()
         {
             ToMenu();
             Key(24);
             p.WaitFor(() => p.Form.ActivateControl == p.Form.NumberS, 10);
             Key(24);
             p.WaitFor(() => p.Form.ActivateControl == p.Form.CarE1, 10);
+        }
+
+        /// <summary>A new vehicle's first page, whose first field OK takes.</summary>
+        private void NewVehicle()
+        {
+            NewVehiclePage();
             Key(1);
             p.WaitFor(() => Ui(() => p.Form.CarE1.Controls.Find("labelBranchNameV", true)[0].BackColor) == 画面.色.白, 10);
         }
