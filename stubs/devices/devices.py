@@ -193,8 +193,8 @@ def hlt_frame(args):
     return b'\x02' + body + bytes([bcc(body)])
 
 
-def gas_frame(args, fmt):
-    if fmt == 'C':
+def gas_frame(args):
+    if len(args) >= 6:  # six values: format C
         co, hc, co2, afr, lam, o2 = args[:6]
         flags = [int(x, 16) for x in args[6:10]] or [0, 0, 0, 0xFF]
         return b'\0\0\0\0' + (co + hc + co2 + afr + lam + o2).encode('ascii') + bytes(flags)
@@ -228,7 +228,6 @@ def main():
     ap.add_argument('--opa', default='COM4')
     ap.add_argument('--remote', default='COM5')
     ap.add_argument('--qr', default='COM6')
-    ap.add_argument('--gas-format', default='B', help='COHCTypeMaster Format (B or C)')
     ap.add_argument('--opa-length', type=int, default=13, help='opacimeter frame length (13, D: 14, DN: 24)')
     ap.add_argument('--remote-length', type=int, default=19, help='RemoteTypeMaster Length')
     ap.add_argument('--mac', default='0.0.0.0', help='remote MAC, four byte values a.b.c.d')
@@ -285,7 +284,7 @@ def main():
             elif cmd in ('gas', 'opa') and args == ['off']:
                 streams.pop(cmd, None)
             elif cmd == 'gas' and len(args) >= 2 and 'gas' in ports:
-                streams['gas'] = gas_frame(args, opt.gas_format)
+                streams['gas'] = gas_frame(args)
             elif cmd == 'opa' and len(args) >= 3 and 'opa' in ports:
                 streams['opa'] = opa_frame(args, opt.opa_length)
             elif cmd == 'key' and args and 'remote' in ports:

@@ -3,7 +3,7 @@
 # ($SERIALPORT_DIR/COM1..COM6 for the program, whose SerialPort stand-in lists that folder; the device ends in
 # $SERIALPORT_DIR.dev/) and starts devices.py on the device ends, reading values and keys from standard input.
 # COM1 メイン基盤, COM2 ヘッドライト, COM3 CO/HC, COM4 オパシ, COM5 リモコン, COM6 QR (PortSetting.xml PortName).
-# Arguments go to devices.py (e.g. --gas-format C, --mac 1.2.3.4).
+# Arguments go to devices.py (e.g. --mac 1.2.3.4).
 set -euo pipefail
 dir=${SERIALPORT_DIR:-/tmp/idis2015-ports}
 dev=$dir.dev
