@@ -258,9 +258,11 @@ namespace IDIS2015
                 }
                 else if (name == 検査順序データ.検査名.ライト || name == 検査順序データ.検査名.ガス)
                 {
-                    if (!trailer)
+                    string kind = name == 検査順序データ.検査名.ガス ? GasKind(car.排出ガス.諸元.測定種別) : "";
+                    // No gas item when no gas is measured: the gas element then shows its icon page, not the next item.
+                    if (!trailer && (name == 検査順序データ.検査名.ライト || kind != ""))
                     {
-                        list.Add(new Order { Name = name, Kind = name == 検査順序データ.検査名.ガス ? GasKind(car.排出ガス.諸元.測定種別) : "" });
+                        list.Add(new Order { Name = name, Kind = kind });
                     }
                 }
                 else if (name == 検査順序データ.検査名.その他 || name == 検査順序データ.検査名.移動)

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using IDIS2015Common;
 using XmlFileControl;
 using Xunit;
 
@@ -27,6 +28,8 @@ namespace IDIS2015.Tests.Program
             p.WaitFor(() => p.Form.ActivateControl == p.Form.AllTestC, 10);
 
             Assert.Equal(85m, car.その他.警音器.結果.暗騒音);
+            // No gas item for a vehicle that measures none (a gas test run before would leave the run on the gas icon page).
+            Assert.DoesNotContain(p.Form.AllTestC.OrderD.ITEM, i => i.Name == 検査順序データ.検査名.ガス);
         }
 
         /// <summary>A vehicle ordered through the calvalia link, written with its order data (&lt;plate&gt;_calvalia.xml), is listed once.</summary>
