@@ -19,6 +19,7 @@ namespace IDIS2015.Tests.Serial
         private readonly Process proc;
         private readonly string dir;
         private readonly AutoResetEvent done = new AutoResetEvent(false);
+        private readonly BlockingCollection<string> asked = new BlockingCollection<string>();
 
         public Devices()
         {
@@ -36,6 +37,7 @@ namespace IDIS2015.Tests.Serial
             {
                 if (e.Data != null && e.Data.StartsWith("devices ready")) ready.Set();
                 if (e.Data != null && e.Data.StartsWith("done:")) done.Set();
+                if (e.Data != null && e.Data.StartsWith("main board: request ")) asked.Add(e.Data.Substring(20));
             };
             proc.BeginErrorReadLine();
             if (!ready.Wait(10000)) throw new TimeoutException("the device stand-in did not start");
@@ -44,10 +46,23 @@ namespace IDIS2015.Tests.Serial
         /// <summary>Types a command and waits until the stand-in has carried it out.</summary>
         public void Type(string line)
         {
+            while (asked.TryTake(out _)) { }
             byte[] b = Encoding.UTF8.GetBytes(line + "\n");
             proc.StandardInput.BaseStream.Write(b, 0, b.Length);
             proc.StandardInput.BaseStream.Flush();
             Assert.True(done.WaitOne(5000), "the device stand-in did not take: " + line);
+        }
+
+        /// <summary>
+        /// Waits until the main board has been asked the request ("06 31": request 06, detail 31, as devices.py
+        /// logs it) since the last command typed, passing over the requests before it.
+        /// </summary>
+        public void Asked(string request)
+        {
+            var watch = Stopwatch.StartNew();
+            string r;
+            do Assert.True(asked.TryTake(out r, Math.Max(0, 10000 - (int)watch.ElapsedMilliseconds)), "the main board was not asked " + request);
+            while (r != request);
         }
 
         public static PortValue Port(string name) =>
