@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Text;
 using global::ExternalLink;
+using IDIS2015.Tests.Program;
 using IDIS2015.Tests.Serial;
 using XmlFileControl;
 using Xunit;
@@ -27,21 +24,8 @@ namespace IDIS2015.Tests.ExternalLink
             var my = new IPInformation();
             my.IP.設定 = "127.0.0.1";
 
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "IDIS2015.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
-            var psi = new ProcessStartInfo("python3", "\"" + Path.Combine(root, "stubs/tcp/ai21_server.py") + "\" --host "
-                + set.接続先.IP.設定 + " --port " + set.接続先.Port.値)
-            { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true,
-              StandardOutputEncoding = Encoding.UTF8 };
-            psi.EnvironmentVariables["PYTHONIOENCODING"] = "utf-8";
-            var printed = new List<string>();
-            var server = Process.Start(psi);
-            DataReceivedEventHandler keep = (s, e) => { if (e.Data != null) lock (printed) printed.Add(e.Data); };
-            server.OutputDataReceived += keep;
-            server.ErrorDataReceived += keep;
-            server.BeginOutputReadLine();
-            server.BeginErrorReadLine();
-            Func<string, string[]> lines = text => { lock (printed) return printed.Where(l => l.Contains(text)).ToArray(); };
+            var server = new StandIn("stubs/tcp/ai21_server.py", "--host " + set.接続先.IP.設定 + " --port " + set.接続先.Port.値);
+            Func<string, string[]> lines = text => server.Lines().Where(l => l.Contains(text)).ToArray();
 
             using (var f = new LinkFolder())
             {
@@ -61,14 +45,12 @@ namespace IDIS2015.Tests.ExternalLink
                     Assert.True(LinkFolder.Wait(() => lines("code=102000").Any()));
                     Assert.Contains("data=[N940HC90102000" + "12345", lines("code=102000")[0]);
                     // 車両1..5 (検索結果 1, then the record's fields at the ResponseData2/5 offsets), the last with control code 1.
-                    byte[] typed = Encoding.UTF8.GetBytes(string.Join("\n",
+                    server.Type(
                         "rec 202000 1",
                         "rec 202100 1" + "00112345" + "1234" + "300" + "ｱ" + "品川    " + "20180101",
                         "rec 202200 1",
                         "rec 202300 1",
-                        "last 202400 1" + "123450001" + "10500" + "05500" + "05000" + "0" + "2" + "000") + "\n");
-                    server.StandardInput.BaseStream.Write(typed, 0, typed.Length);
-                    server.StandardInput.BaseStream.Flush();
+                        "last 202400 1" + "123450001" + "10500" + "05500" + "05000" + "0" + "2" + "000");
                     Assert.True(LinkFolder.Wait(() => car != null));
                     Assert.Single(lines("code=10A000"));                                  // the program's delete after 車両5
                     Assert.Equal("1234", car.車両情報.車両番号.四桁番号);
@@ -82,8 +64,7 @@ namespace IDIS2015.Tests.ExternalLink
                     Assert.False(ai21.ResultSend(car));
                     Assert.True(LinkFolder.Wait(() => state == "送信完了"));
                     // 結果1 (502000) .. 結果5, the last with control code 1, then the delete record, answered.
-                    string[] sent;
-                    lock (printed) sent = printed.SkipWhile(l => !l.Contains("code=10A000")).Skip(1).ToArray();
+                    string[] sent = server.Lines().SkipWhile(l => !l.Contains("code=10A000")).Skip(1).ToArray();
                     Assert.Equal(6, sent.Length);
                     Assert.StartsWith("received control=0 seq=0 code=502000", sent[0]);
                     Assert.Contains("data=[0011234512343", sent[1]);             // 結果2: order, plate
@@ -93,8 +74,7 @@ namespace IDIS2015.Tests.ExternalLink
                 finally
                 {
                     ai21.Dispose();
-                    server.StandardInput.Close();
-                    if (!server.WaitForExit(5000)) server.Kill();
+                    server.Dispose();
                 }
             }
         }

@@ -14,19 +14,6 @@ namespace IDIS2015.Tests.Program
     /// </summary>
     public partial class ProgramTests
     {
-        /// <summary>Moves the shown menu's cursor (the black line) down to the item and takes it with OK.</summary>
-        private void Choose(string item)
-        {
-            int down = -1;
-            p.WaitFor(() => (down = Ui(() =>
-            {
-                var items = p.Form.ContextMenuD.Controls.OfType<Label>().ToList();
-                int i = items.FindIndex(l => l.Text == item), at = items.FindIndex(l => l.BackColor == 画面.色.黒);
-                return p.Form.ContextMenuD.Visible && i >= 0 ? (i - at + items.Count) % items.Count : -1;
-            })) >= 0, 10);
-            Key(Enumerable.Repeat(4, down).Concat(new[] { 1 }).ToArray());
-        }
-
         /// <summary>
         /// RESULT, Fn1's 結果リセット and OK clear the vehicle's side slip, on screen and in its file; the vehicle
         /// list's menu (ENTRY, OK) 車両削除 and OK remove the file.

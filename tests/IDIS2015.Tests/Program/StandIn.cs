@@ -29,9 +29,11 @@ namespace IDIS2015.Tests.Program
             proc.BeginErrorReadLine();
         }
 
-        public bool Printed(string text)
+        public bool Printed(string text) => Lines().Any(l => l.Contains(text));
+
+        public string[] Lines()
         {
-            lock (printed) return printed.Any(l => l.Contains(text));
+            lock (printed) return printed.ToArray();
         }
 
         public void Type(params string[] lines)
