@@ -69,7 +69,7 @@ namespace CommunicationData.calvalia
             //受注番号(0～5)
             bytes.AddRange(Encoding.GetEncoding("Shift_JIS").GetBytes(受注番号.PadRight(5)));
             //車両番号(左ゼロ詰め)(5～9)
-            bytes.AddRange(Encoding.GetEncoding("Shift_JIS").GetBytes(車両番号.PadLeft(4)));
+            bytes.AddRange(Encoding.GetEncoding("Shift_JIS").GetBytes(車両番号.PadLeft(4, '0')));
             //分類番号(10～12)
             bytes.AddRange(Encoding.GetEncoding("Shift_JIS").GetBytes(分類番号.PadRight(3)));
             //車両かな(13)
