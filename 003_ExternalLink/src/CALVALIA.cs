@@ -169,8 +169,8 @@ namespace ExternalLink
         {
             {0,"自家用乗用"},                 //1:自家用乗用(0)
             {1,"自家用貨物"},                 //2:自家用貨物(1)
-            {2,"事業用"},                    //3:事業用(3)
-            {3,"被牽引"},                    //4:被牽引(2)
+            {3,"事業用"},                    //3:事業用(3)
+            {2,"被牽引"},                    //4:被牽引(2)
         };
         /// <summary>
         /// The empty string key means there is no horn, and gives 0.
