@@ -40,7 +40,9 @@ namespace ExternalLink.Converter {
         /// skips files that have already been taken.
         /// </summary>
         public void FirstProcess() {
-            foreach(var file in Directory.EnumerateFiles(this.EX_IDISFolder,"*.csv",SearchOption.TopDirectoryOnly)) { this.DataReceive(file); }
+            foreach(var file in Directory.EnumerateFiles(this.EX_IDISFolder,"*.csv",SearchOption.TopDirectoryOnly)) {
+                try { this.DataReceive(file); } catch(System.Exception) { }
+            }
         }
 
         public override bool DataReceive(string data) {

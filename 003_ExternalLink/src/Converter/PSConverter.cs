@@ -48,7 +48,12 @@ namespace ExternalLink.Converter
         {
             foreach (string f in Directory.EnumerateFiles(EX_IDISFolder, "*.csv", SearchOption.TopDirectoryOnly))
             {
-                this.DataReceive(f);
+                try
+                {
+                    this.DataReceive(f);
+                }
+                catch (Exception)
+                { }
             }
         }
         /// <summary>
@@ -108,8 +113,8 @@ namespace ExternalLink.Converter
                 {
                     int cod = Convert.ToInt32(outerData.車両情報.車体形状コード);
                     // FirstOrDefault returns null when no body entry matches the code, and reading
-                    // .Name then throws. Convert.ToInt32 also throws on a non-numeric code. The
-                    // caller does not catch either exception.
+                    // .Name then throws. Convert.ToInt32 also throws on a non-numeric code.
+                    // DataReceive does not catch either exception.
                     cardata.車両情報.車体形状 = cardata.補助.VehicleBodyM.Body.FirstOrDefault(s => s.Code == cod).Name;
                 }
 

@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.IO;
 using ExternalLink.Converter;
 using Xunit;
@@ -19,6 +20,7 @@ namespace IDIS2015.Tests.ExternalLink
             {
                 case "BL": return new BLConverter(f.LinkData, f.ExBefore, f.Assist);
                 case "DIC": return new DICConverter(f.LinkData, f.ExBefore, f.Assist);
+                case "PS": return new PSConverter(f.LinkData, f.ExBefore, f.Assist);
                 default: return new VerticeConverter(f.LinkData, f.ExBefore, f.Assist);
             }
         }
@@ -48,6 +50,32 @@ namespace IDIS2015.Tests.ExternalLink
                 Assert.StartsWith("30,2,", result[1]);
                 Assert.StartsWith("10,2,", File.ReadAllText(order, LinkFolder.SJIS));
                 Assert.Single(Directory.GetFiles(f.ExAfter, "*_order.csv"));
+            }
+        }
+
+        /// <summary>
+        /// The first check finds two waiting orders, one with a CO/HC criterion code the link does not know: the other
+        /// is still imported and the link is reported up.
+        /// </summary>
+        [Theory]
+        [InlineData("BL", BL識別, BL車両)]
+        [InlineData("DIC", DIC識別, DIC車両)]
+        [InlineData("PS", BL識別, BL車両 + ",0,,,,,,")]
+        public void FirstCheckImportsPastAnOrderItCannotConvert(string 種類, string 識別, string 車両)
+        {
+            using (var f = new LinkFolder())
+            using (var conv = Converter(種類, f))
+            {
+                string order = Path.Combine(f.OA2FA, "order.csv");
+                File.WriteAllText(Path.Combine(f.OA2FA, "bad.csv"), 識別 + "\r\n" + 車両.Replace(",1,2,0,0", ",1,2,1,9"), LinkFolder.SJIS);
+                File.WriteAllText(order, 識別 + "\r\n" + 車両, LinkFolder.SJIS);
+                var linked = new BlockingCollection<bool>();
+                conv.MonitoringDelivery = linked.Add;
+                conv.MonitoringStart(60000);
+
+                Assert.True(linked.TryTake(out bool up, 10000));
+                Assert.True(up);
+                Assert.StartsWith("10,1,", File.ReadAllText(order, LinkFolder.SJIS));   // taken
             }
         }
 
