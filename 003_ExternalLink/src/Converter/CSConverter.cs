@@ -284,7 +284,7 @@ namespace ExternalLink.Converter
                 carData.ブレーキ.諸元.分離ブレーキ.後前軸.検査有無 = read.車両諸元.検査順序.Any(r => r == 13);
                 carData.ブレーキ.諸元.分離ブレーキ.後後軸.検査有無 = read.車両諸元.検査順序.Any(r => r == 14);
 
-                carData.スピード.諸元.規制 = (int)read.車両諸元.速度判定種別;
+                carData.スピード.諸元.規制 = read.車両諸元.速度判定種別 == 0 ? 0 : (int)read.車両諸元.速度判定種別 + 1;
 
                 // A detection axle is set only when code 15 or 20 is in the order; otherwise it is
                 // left blank.
