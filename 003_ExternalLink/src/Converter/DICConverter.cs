@@ -62,7 +62,14 @@ namespace ExternalLink.Converter
             // by CarDataConvert.
             foreach (string file in Directory.EnumerateFiles(EX_IDISFolder, "*.csv", SearchOption.TopDirectoryOnly))
             {
-                DataReceive(file);
+                try
+                {
+                    DataReceive(file);
+                }
+                catch (Exception)
+                {
+                    // 処理なし
+                }
             }
 
         }
