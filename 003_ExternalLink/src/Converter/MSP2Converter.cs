@@ -54,7 +54,14 @@ namespace ExternalLink.Converter
             // Subfolders are not searched, so copies moved into subfolders are not imported twice.
             foreach (var item in Directory.EnumerateFiles(EX_IDISFolder, "*.csv", SearchOption.TopDirectoryOnly))
             {
-                DataReceive(item);
+                // A record that cannot be converted is skipped so that the other files are still imported.
+                try
+                {
+                    DataReceive(item);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
         //受信しました処理

@@ -72,7 +72,12 @@ namespace ExternalLink.Converter
             {
                 // The return value is ignored, so a file that fails conversion stays in the folder
                 // and is scanned again on the next NG to OK change.
-                DataReceive(file);
+                try
+                {
+                    DataReceive(file);
+                }
+                catch (Exception)
+                { }
             }
         }
 
