@@ -155,9 +155,9 @@ namespace ExternalLink.Converter
                         .Where(f => f != data);
 
                     // A delivered file is imported only when no already-imported copy in the
-                    // before-folder contains its base name, so files seen on an earlier SYNC are
-                    // not converted twice.
-                    foreach (string dc in discharg.Where(d => !existing.Any(e => e.Contains(Path.GetFileNameWithoutExtension(d)))))
+                    // before-folder has a name ending in "_" and its file name, so files seen on an
+                    // earlier SYNC are not converted twice.
+                    foreach (string dc in discharg.Where(d => !existing.Any(e => Path.GetFileName(e).EndsWith("_" + Path.GetFileName(d), StringComparison.Ordinal))))
                     {
                         CarData car = CarDataConvert(dc);
                         if (car != null)
@@ -173,7 +173,7 @@ namespace ExternalLink.Converter
 
                     // Imported copies whose source file is no longer delivered by the other system
                     // are withdrawn, together with the record XML that sits beside them.
-                    foreach (string exd in existing.Where(e => !discharg.Any(d => e.Contains(Path.GetFileNameWithoutExtension(d)))))
+                    foreach (string exd in existing.Where(e => !discharg.Any(d => Path.GetFileName(e).EndsWith("_" + Path.GetFileName(d), StringComparison.Ordinal))))
                     {
                         // The record XML name is the copy's path up to its last underscore plus
                         // ".xml", so the plate part of the name must match what Serialize wrote.

@@ -149,9 +149,9 @@ namespace ExternalLink.Converter
 						.Where(f => f != data);
 
 					// Only incoming files with no local copy are imported. A file counts as copied
-					// when any existing "plate_name" file contains its base name, so a base name
-					// that is a substring of another can hide it.
-					foreach (var f in discharg.Where(d => !existing.Where(e => e.Contains(Path.GetFileNameWithoutExtension(d))).Any()))//データと処理前ファイルをチェックして、全てが処理前にないかどうか特定している
+					// when the name of an existing "plate_name" file ends with "_" and its full
+					// file name.
+					foreach (var f in discharg.Where(d => !existing.Where(e => Path.GetFileName(e).EndsWith("_" + Path.GetFileName(d), StringComparison.Ordinal)).Any()))//データと処理前ファイルをチェックして、全てが処理前にないかどうか特定している
 					{
 						CarData cData;
 						cData = CarDataConvert(f);	// データをセット
@@ -171,7 +171,7 @@ namespace ExternalLink.Converter
 					// Removes local copies whose source file no longer appears in the shared
 					// folder. The paired ".xml" is derived by cutting the name at its last "_", so
 					// a file named "ABC_123.dat" also deletes "ABC.xml".
-					foreach (var f in existing.Where(e => !discharg.Where(d => e.Contains(Path.GetFileNameWithoutExtension(d))).Any()))
+					foreach (var f in existing.Where(e => !discharg.Where(d => Path.GetFileName(e).EndsWith("_" + Path.GetFileName(d), StringComparison.Ordinal)).Any()))
 					{
 						File.Delete(f.Substring(0, f.LastIndexOf("_")) + ".xml");
 						File.Delete(f);

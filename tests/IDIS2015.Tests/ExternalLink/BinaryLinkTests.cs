@@ -23,12 +23,12 @@ namespace IDIS2015.Tests.ExternalLink
             return r;
         }
 
-        /// <summary>Vehicle record (command 3): 品川 300 ｱ 1234, rear-rear 5000, vehicle 10500.</summary>
-        static byte[] Vehicle()
+        /// <summary>Vehicle record (command 3): 品川 300 ｱ 1234 (or number), rear-rear 5000, vehicle 10500.</summary>
+        static byte[] Vehicle(string number = "1234")
         {
             var r = Record(3);
             void Put(int at, byte[] b) => b.CopyTo(r, at);
-            Put(4, LinkFolder.SJIS.GetBytes("1234品川    "));
+            Put(4, LinkFolder.SJIS.GetBytes(number + "品川    "));
             Put(16, BitConverter.GetBytes((ushort)300));
             r[18] = 0xB1;                                                     // ｱ
             Put(25, BitConverter.GetBytes((short)5000));
@@ -87,6 +87,30 @@ namespace IDIS2015.Tests.ExternalLink
                     conv.Dispose();
                     link.Dispose();
                 }
+            }
+        }
+
+        /// <summary>V1 comes after V10 was imported: it is imported too, though "V1" is part of V10's copy name.</summary>
+        [Theory]
+        [InlineData("CS")]
+        [InlineData("NS21")]
+        public void SyncImportsAFileWhoseNameIsPartOfAnImportedOne(string 種類)
+        {
+            using (var f = new LinkFolder())
+            using (ExternalConverter conv = 種類 == "CS"
+                ? new CSConverter(f.LinkData, f.ExBefore, f.Assist)
+                : (ExternalConverter)new NS21Converter(f.LinkData, f.ExBefore, f.Assist))
+            {
+                string sync = Path.Combine(f.OA2FA, "SYNC");
+                foreach (var (name, number) in new[] { ("V10", "1234"), ("V1", "5678") })
+                {
+                    byte[] file = 種類 == "CS" ? Record(1).Concat(Record(9)).Concat(Vehicle(number)).ToArray() : Vehicle(number);
+                    File.WriteAllBytes(Path.Combine(f.OA2FA, name), file);
+                    File.WriteAllBytes(sync, new byte[0]);
+                    Assert.True(conv.DataReceive(sync));
+                }
+                Assert.Equal(2, Directory.GetFiles(f.ExBefore, "*.xml").Length);
+                Assert.Equal(2, Directory.GetFiles(f.ExBefore, "*_V1*").Length);
             }
         }
 
