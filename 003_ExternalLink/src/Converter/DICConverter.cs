@@ -154,7 +154,7 @@ namespace ExternalLink.Converter
                         // becomes "2018/04/01". A value containing "000000" is treated as unset
                         // and skipped.
                         string year = readD.車両情報.初度登録.Substring(0, 4);
-                        string month = readD.車両情報.初度登録.Substring(4, 2);
+                        string month = readD.車両情報.初度登録.Length < 6 ? "01" : readD.車両情報.初度登録.Substring(4, 2);
                         string day = "01";
                         car.車両情報.初度登録.DateTimeSet(year + "/" + month + "/" + day);
                         car.SetFromFirstEntry();

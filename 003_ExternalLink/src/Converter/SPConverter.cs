@@ -69,7 +69,11 @@ namespace ExternalLink.Converter
             // itself ignores files whose state is not 0.
             foreach (string efn in Directory.EnumerateFiles(EX_IDISFolder, "*.csv", SearchOption.TopDirectoryOnly))
             {
-                this.DataReceive(efn);
+                try
+                {
+                    this.DataReceive(efn);
+                }
+                catch (Exception) { }
             }
         }
 
@@ -132,13 +136,12 @@ namespace ExternalLink.Converter
                 car.車両情報.車両番号.四桁番号 = rData.車両識別情報.自動車登録番号.四桁番号;
 
                 // The first registration value is read as a string laid out year then month. For
-                // example, 201503 gives "2015/03/01". Substring(4, 2) throws when the string is 4
-                // or 5 characters long, so the IsNullOrEmpty test does not cover a year-only
-                // value.
+                // example, 201503 gives "2015/03/01". A year-only value of 4 or 5 characters
+                // takes month 01.
                 if (rData.車両識別情報.初度登録.ToString().Length >= 4)
                 {
                     car.車両情報.初度登録.DateTimeSet(rData.車両識別情報.初度登録.ToString().Substring(0, 4) + "/"
-                        + (string.IsNullOrEmpty(rData.車両識別情報.初度登録.ToString().Substring(4, 2)) ? "01" : rData.車両識別情報.初度登録.ToString().Substring(4, 2)) + "/" + "01");
+                        + (rData.車両識別情報.初度登録.ToString().Length < 6 ? "01" : rData.車両識別情報.初度登録.ToString().Substring(4, 2)) + "/" + "01");
                     car.SetFromFirstEntry();
                 }
 
@@ -203,11 +206,11 @@ namespace ExternalLink.Converter
                         break;
                     case 1:
                         car.その他.近接排気騒音.結果.種類 = "R";
-                        // For both relative modes the replacement-muffler value decides whether a
-                        // base is set. Mode 1 then takes the original-muffler value and mode 2 the
+                        // Each relative mode sets a base only when the value it uses is non-zero.
+                        // Mode 1 takes the original-muffler value and mode 2 the
                         // replacement value, and the configured addition is applied on top of the
                         // base.
-                        if(rData.車両情報.交換マフラー排気騒音測定値 != 0)
+                        if(rData.車両情報.純正マフラー排気騒音測定値 != 0)
                         {
                             car.その他.近接排気騒音.基準 = Convert.ToInt32(rData.車両情報.純正マフラー排気騒音測定値);
                             car.その他.近接排気騒音.諸元 = car.その他.近接排気騒音.基準.ToString() + "dB";

@@ -89,7 +89,7 @@ namespace ExternalLink.Converter
                 car.車両情報.車両番号.かな = read.車両識別情報.自動車登録番号.かな;
                 car.車両情報.車両番号.四桁番号 = read.車両識別情報.自動車登録番号.四桁番号;
                 //２桁 かつ 月単位の場合年をスライス
-                car.車両情報.初度登録.DateTimeSet(read.車両識別情報.初度登録.ToString().Substring(0, 4) + "/" + (read.車両識別情報.初度登録.ToString().Substring(4, 2) != "00" ? read.車両識別情報.初度登録.ToString().Substring(4, 2) : "01") + "/" + "01");
+                car.車両情報.初度登録.DateTimeSet(read.車両識別情報.初度登録.ToString().Substring(0, 4) + "/" + (read.車両識別情報.初度登録.ToString().Length >= 6 && read.車両識別情報.初度登録.ToString().Substring(4, 2) != "00" ? read.車両識別情報.初度登録.ToString().Substring(4, 2) : "01") + "/" + "01");
                 car.SetFromFirstEntry();
                 //サイド
                 if (read.車両情報.サイドスリップ判定基準値区分 != 3)

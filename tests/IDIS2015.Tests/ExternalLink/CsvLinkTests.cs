@@ -21,6 +21,7 @@ namespace IDIS2015.Tests.ExternalLink
                 case "BL": return new BLConverter(f.LinkData, f.ExBefore, f.Assist);
                 case "DIC": return new DICConverter(f.LinkData, f.ExBefore, f.Assist);
                 case "PS": return new PSConverter(f.LinkData, f.ExBefore, f.Assist);
+                case "SP": return new SPConverter(f.LinkData, f.ExBefore, f.Assist);
                 default: return new VerticeConverter(f.LinkData, f.ExBefore, f.Assist);
             }
         }
@@ -76,6 +77,25 @@ namespace IDIS2015.Tests.ExternalLink
                 Assert.True(linked.TryTake(out bool up, 10000));
                 Assert.True(up);
                 Assert.StartsWith("10,1,", File.ReadAllText(order, LinkFolder.SJIS));   // taken
+            }
+        }
+
+        /// <summary>
+        /// An SP order with the first registration year only (2018) and relative exhaust noise on the stock muffler
+        /// (mode 1, 90 dB, replacement 0): registered 2018/01, limit 90 dB.
+        /// </summary>
+        [Fact]
+        public void SpOrderWithYearOnlyRegistration_AndStockMufflerIsImported()
+        {
+            using (var f = new LinkFolder())
+            {
+                string order = Path.Combine(f.OA2FA, "order.csv");
+                File.WriteAllText(order, BL識別.Replace(",201801", ",2018") + "\r\n" + BL車両 + ",1,90,,0,,,", LinkFolder.SJIS);
+
+                Assert.True(Converter("SP", f).DataReceive(order));
+                var car = f.Car();
+                Assert.Equal(new System.DateTime(2018, 1, 1), car.車両情報.初度登録.DateTimeGet());
+                Assert.Equal(90, car.その他.近接排気騒音.基準);
             }
         }
 
