@@ -44,7 +44,13 @@ namespace ExternalLink.Converter
         {
             foreach (string path in Directory.EnumerateFiles(EX_IDISFolder, "*.csv", SearchOption.TopDirectoryOnly))
             {
-                DataReceive(path);
+                try
+                {
+                    DataReceive(path);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
