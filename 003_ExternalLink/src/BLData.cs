@@ -290,8 +290,7 @@ namespace ExternalLink
                 {
                     ret.Add(データタイプ.ToString("00"));
                     ret.Add(データ状態.ToString());
-                    // A null 車台番号 throws here, and the catch returns the fields collected so far.
-                    // The caller then writes a record with fewer fields.
+                    // A null 車台番号 throws here, and the exception is passed on to the caller.
                     ret.Add(RapCharSet(車台番号.PadRight(18)));
                     ret.Add(自動車登録番号.DataSet());
                     // PadLeft sets a minimum width only. A number wider than four digits is
@@ -312,11 +311,9 @@ namespace ExternalLink
                         ret.Add(初度登録.ToString().PadLeft(6));
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    // On an exception the partial list is returned as it stands. The caller cannot
-                    // tell it apart from a complete record except by its field count.
-                    ;//例外キャッチは呼出し元にまかせる。
+                    throw;//例外キャッチは呼出し元にまかせる。
                 }
 
                 return ret;

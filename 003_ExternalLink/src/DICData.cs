@@ -229,8 +229,8 @@ namespace ExternalLink
                 {
                     list.Add(this.データタイプ.ToString("00"));
                     list.Add(this.データ状態.ToString());
-                    // A null chassis number throws here, and the list comes back holding only the
-                    // first two columns.
+                    // A null chassis number throws here, and the exception is passed on to the
+                    // caller.
                     list.Add(RapCharSet(this.車台番号.PadRight(18)));
                     list.Add(this.自動車登録番号.DataSet());
                     list.Add(this.プレートNo.ToString().PadLeft(4));
@@ -243,9 +243,9 @@ namespace ExternalLink
                     list.Add(this.OAフラグ.ToString().PadLeft(10));
                     list.Add(this.申請書類番号.ToString().PadLeft(4));
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
-
+                    throw;
                 }
 
                 return list;
@@ -557,9 +557,9 @@ namespace ExternalLink
                     }
                     
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
-
+                    throw;
                 }
 
                 return list;

@@ -315,7 +315,7 @@ namespace ExternalLink
                     data.Add(データ状態.ToString());
                     // The chassis number is padded to 18 characters before the quotes are added,
                     // so the field is 20 characters wide. A null 車台番号 throws here, and the
-                    // remaining fields are then left out of the returned list.
+                    // exception is passed on to the caller.
                     data.Add(RapCharSet(車台番号.PadRight(18)));
                     data.Add(自動車登録番号.DataSet());
                     // Numeric fields are right-aligned to a fixed width. A value wider than that
@@ -331,9 +331,8 @@ namespace ExternalLink
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
-                // After an exception the list holds only the fields added so far. A caller that
-                // joins it writes a short line without any error.
                 return data;
             }
             /// <summary>
