@@ -236,8 +236,8 @@ namespace ExternalLink
                     data.Add(this.データタイプ.ToString("00"));
                     data.Add(this.データ状態.ToString());
                     // The chassis number is left-aligned in 18 columns before quoting. A longer
-                    // value is not shortened. A null 車台番号 throws here, and the list is returned
-                    // with only the fields added so far.
+                    // value is not shortened. A null 車台番号 throws here, and the exception is
+                    // passed on to the caller.
                     data.Add(RapCharSet(this.車台番号.PadRight(18)));
                     data.Add(this.自動車登録番号.DataSet());
                     data.Add(this.プレートNo.ToString().PadLeft(4));
@@ -259,6 +259,7 @@ namespace ExternalLink
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
 
                 return data;
