@@ -255,17 +255,15 @@ namespace ExternalLink
             /// <returns></returns>
             public List<string> DataSet()
             {
-                // Any exception leaves a list with only the fields added so far, and the writer
-                // still joins and writes it. A short record is written rather than an error
-                // returned.
+                // Any exception is passed on to the caller, so the writer reports failure instead
+                // of writing a short record.
                 List<string> data = new List<string>();
                 try
                 {
                     data.Add(データタイプ.ToString("00"));
                     data.Add(データ状態.ToString());
                     // The chassis number is space-padded to 18 characters and quoted. A longer
-                    // value is not cut, and a null one throws, so the catch returns a partial
-                    // list.
+                    // value is not cut, and a null one throws, which the catch passes on.
                     data.Add(RapCharSet(車台番号.PadRight(18, ' ')));
                     data.Add(自動車登録番号.DataSet());
                     data.Add(プレートNo.ToString().PadLeft(4, ' '));
@@ -278,6 +276,7 @@ namespace ExternalLink
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 return data;
             }
