@@ -922,7 +922,7 @@ namespace ExternalLink
         public class NumberPlate
         {
             /// <summary>
-            /// The plate field is four characters followed by 11 spare bytes, 15 bytes in all.
+            /// The plate field is four bytes followed by 11 spare bytes, 15 bytes in all.
             /// </summary>
             public string 四桁番号 { get; set; }
             public byte[] SPARE { get; set; }
@@ -964,10 +964,10 @@ namespace ExternalLink
 
                 try
                 {
-                    // The value is left-padded with spaces to four characters, then truncated.
-                    // Each double-byte Shift-JIS character adds an extra byte and lengthens the
-                    // record.
-                    bData.AddRange(Encoding.GetEncoding("shift_jis").GetBytes(四桁番号.PadLeft(4, Convert.ToChar(" ")).Substring(0, 4)));
+                    // The Shift-JIS bytes of the value are left-padded with spaces to four bytes,
+                    // then truncated to four bytes, so the field length stays fixed.
+                    byte[] 番号 = Encoding.GetEncoding("shift_jis").GetBytes(四桁番号);
+                    bData.AddRange(Enumerable.Repeat<byte>(0x20, Math.Max(0, 4 - 番号.Length)).Concat(番号).Take(4));
                     bData.AddRange(SPARE);
                 }
                 catch (Exception)

@@ -1144,9 +1144,11 @@ namespace ExternalLink
 
                 try
                 {
-                    // The number is right-aligned in four spaces and cut to its first four
-                    // characters. For example, "12" becomes "  12" and "12345" becomes "1234".
-                    data.AddRange(Encoding.GetEncoding("shift_jis").GetBytes(this.四桁番号.PadLeft(4, Convert.ToChar(" ")).Substring(0, 4)));
+                    // The Shift-JIS bytes of the number are right-aligned in four spaces and cut
+                    // to the first four bytes. For example, "12" becomes "  12" and "12345"
+                    // becomes "1234".
+                    byte[] 番号 = Encoding.GetEncoding("shift_jis").GetBytes(this.四桁番号);
+                    data.AddRange(Enumerable.Repeat<byte>(0x20, Math.Max(0, 4 - 番号.Length)).Concat(番号).Take(4));
                     data.AddRange(Encoding.GetEncoding("shift_jis").GetBytes(this.支局名.PadRight(4, Convert.ToChar("　")).Substring(0, 4)));
 
                     UInt16 ddd = 0x0000;

@@ -114,6 +114,31 @@ namespace IDIS2015.Tests.ExternalLink
             }
         }
 
+        [Theory]
+        [InlineData("CS")]
+        [InlineData("NS21")]
+        public void PlateWithAFullWidthDot_KeepsTheResultRecordAt255Bytes(string 種類)
+        {
+            using (var f = new LinkFolder())
+            using (ExternalConverter conv = 種類 == "CS"
+                ? new CSConverter(f.LinkData, f.ExBefore, f.Assist)
+                : (ExternalConverter)new NS21Converter(f.LinkData, f.ExBefore, f.Assist))
+            {
+                var vehicle = Vehicle();
+                LinkFolder.SJIS.GetBytes("・12").CopyTo(vehicle, 4);                  // 4 bytes: 81 45 31 32
+                File.WriteAllBytes(Path.Combine(f.OA2FA, "V0001"), 種類 == "CS" ? Record(1).Concat(Record(9)).Concat(vehicle).ToArray() : vehicle);
+                File.WriteAllBytes(Path.Combine(f.OA2FA, "SYNC"), new byte[0]);
+                Assert.True(conv.DataReceive(Path.Combine(f.OA2FA, "SYNC")));
+                var car = f.Car();
+                Assert.Equal("・12", car.車両情報.車両番号.四桁番号);
+
+                Assert.True(conv.ResultSend(car));
+                byte[] result = File.ReadAllBytes(Directory.GetFiles(f.FA2OA).Single());
+                Assert.Equal(255, result.Length);
+                Assert.Equal(new byte[] { 0x0D, 0x0A }, result.Skip(253).ToArray());
+            }
+        }
+
         [Fact]
         public void PeerWithdrawsTheVehicle_BySyncWithoutItsFile()
         {
