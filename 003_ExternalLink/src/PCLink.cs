@@ -84,6 +84,8 @@ namespace ExternalLink
         /// </summary>
         public void Dispose()
         {
+            if (EConverter != null)
+                EConverter.MonitoringDelivery -= WatchingCheck;
             if (watcher != null)
             {
                 watcher.EnableRaisingEvents = false;//監視を停止させる
