@@ -100,6 +100,23 @@ namespace IDIS2015.Tests.ExternalLink
         }
 
         [Theory]
+        [InlineData("BL", BL識別, BL車両)]
+        [InlineData("DIC", DIC識別, DIC車両)]
+        public void CohcCode0_CurrentValue_IsImportedAsRule5(string 種類, string 識別, string 車両)
+        {
+            using (var f = new LinkFolder())
+            {
+                string order = Path.Combine(f.OA2FA, "order.csv");
+                // 排気ガス種別 1 (COHC), 排気ガス判定基準 0 (現在値), which COHC規制戻し writes back for rule 5.
+                File.WriteAllText(order, 識別 + "\r\n" + 車両.Replace(",1,2,0,0", ",1,2,1,0"), LinkFolder.SJIS);
+                Assert.True(Converter(種類, f).DataReceive(order));
+                var car = f.Car();
+                Assert.Equal("COHC", car.排出ガス.諸元.測定種別);
+                Assert.Equal(5, car.排出ガス.諸元.規制);
+            }
+        }
+
+        [Theory]
         [InlineData("order.csv", "10,0,\"ABC-1234\"")]              // one line, too few items
         [InlineData("order.csv", DIC識別 + "\r\n20,x")]             // vehicle record not numeric
         [InlineData("order.CSV", DIC識別 + "\r\n" + DIC車両)]       // only lower-case .csv is taken
