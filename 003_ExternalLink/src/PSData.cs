@@ -292,9 +292,8 @@ namespace ExternalLink
             /// <returns></returns>
             public List<string> DataSet()
             {
-                // If any step throws, for example PadRight on a null 車台番号, the catch swallows it.
-                // The list is returned with only the fields added so far, so the written line is
-                // short rather than the write failing.
+                // If any step throws, for example PadRight on a null 車台番号, the catch passes the
+                // exception on to the caller, so the write fails rather than saving a short line.
                 var data = new List<string>();
                 try
                 {
@@ -317,6 +316,7 @@ namespace ExternalLink
                 }
                 catch (System.Exception)
                 {
+                    throw;
                 }
                 return data;
             }
@@ -677,7 +677,7 @@ namespace ExternalLink
             /// <returns></returns>
             public List<string> DataSet()
             {
-                // As in CommonData.DataSet, an exception returns only the fields added before it.
+                // An exception returns only the fields added before it.
                 var data = new List<string>();
                 try
                 {
