@@ -663,7 +663,10 @@ namespace ExternalLink
                         //排気ガス判定基準
                         排気ガス判定基準 = Convert.ToInt32(data[15]);
                         //排気騒音測定区分
-                        排気騒音測定区分 = Convert.ToInt32(data[16]);
+                        if (!string.IsNullOrEmpty(data[16].Trim()))
+                        {
+                            排気騒音測定区分 = Convert.ToInt32(data[16]);
+                        }
                         //純正マフラー排気騒音測定値
                         if (!string.IsNullOrEmpty(data[17].Trim()))
                         {
@@ -680,7 +683,10 @@ namespace ExternalLink
                             交換マフラー排気騒音測定値 = Convert.ToDecimal(data[19]);
                         }
                         //走行騒音測定区分
-                        走行騒音測定区分 = Convert.ToInt32(data[20]);
+                        if (!string.IsNullOrEmpty(data[20].Trim()))
+                        {
+                            走行騒音測定区分 = Convert.ToInt32(data[20]);
+                        }
                         res = true;
                     }
                     else

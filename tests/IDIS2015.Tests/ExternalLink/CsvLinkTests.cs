@@ -12,6 +12,7 @@ namespace IDIS2015.Tests.ExternalLink
         const string DIC車両 = "20,0,20260101,1, 5.0, 5.0,2500, 5500, 0, 0, 5000,10500,1,2,0,0,201801,0";
         const string BL識別 = "10,0,\"ABC-1234\",\"品川　　300あ1234\",1,0,0,0,123456789,0,0,201801";
         const string BL車両 = "20,0,20260101,1, 5.0, 5.0,2500, 5500, 0, 0, 5000,10500,1,2,0,0";
+        const string SP車両 = BL車両 + ",,     ,     ,     ,";                   // noise fields empty: not performed
 
         /// <summary>The converter IDIS2015Info.ExternalLinkStart creates for the 種類.</summary>
         static ExternalConverter Converter(string 種類, LinkFolder f)
@@ -30,6 +31,7 @@ namespace IDIS2015.Tests.ExternalLink
         [InlineData("BL", BL識別, BL車両)]
         [InlineData("DIC", DIC識別, DIC車両)]
         [InlineData("VER", DIC識別, DIC車両)]
+        [InlineData("SP", BL識別, SP車両)]
         public void OrderBecomesCarData_AndResultIsWrittenBack(string 種類, string 識別, string 車両)
         {
             using (var f = new LinkFolder())
