@@ -132,11 +132,12 @@ namespace ExternalLink
         };
 
         /// <summary>
-        /// Keys 0 and 4 both give 7, so a 7 read back cannot tell them apart.
+        /// Maps the outside COHC code read from the vehicle file to the local rule. COHC規制戻し
+        /// turns each rule back into the code it came from.
         /// </summary>
         public static readonly Dictionary<int, int> COHC規制変換 = new Dictionary<int, int>()
         {
-            {0,7},          //現在値(水素補正)
+            {0,5},          //現在値(水素補正)
             {1,4},          //新短モード
             {2,1},          //2003年以降
             {3,2},          //2004年以降
@@ -145,7 +146,8 @@ namespace ExternalLink
             {6,3},          //2005年以降
         };
         /// <summary>
-        /// 7 comes back only as 4, and 5 comes back as 0. So a local 0 sent out as 7 returns as 4.
+        /// Maps the local COHC rule back to the outside code written to the result file: 5 gives 0
+        /// and 7 gives 4, so every code read in survives the round trip.
         /// </summary>
         public static readonly Dictionary<int, int> COHC規制戻し = new Dictionary<int, int>()
         {
