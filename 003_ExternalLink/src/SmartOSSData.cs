@@ -308,7 +308,7 @@ namespace ExternalLink
                     datas.Add(this.データタイプ.ToString("00"));
                     datas.Add(this.データ状態.ToString());
                     // The serial is padded to 18 characters before quoting. A null 車台番号 throws
-                    // here, and the list then holds only the first two fields.
+                    // here, and the exception is passed on to the caller.
                     datas.Add(SmartOSSData.RapCharSet(this.車台番号.PadRight(18)));
                     datas.Add(this.自動車登録番号.DataSet());
                     datas.Add(this.プレートNo.ToString().PadLeft(4));
@@ -324,7 +324,7 @@ namespace ExternalLink
                 }
                 catch (Exception)
                 {
-                    return datas;
+                    throw;
                 }
                 return datas;
             }           
