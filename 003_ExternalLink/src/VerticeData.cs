@@ -209,8 +209,8 @@ namespace ExternalLink
             }
             /// <summary>
             /// Fixed-width output. PadLeft and PadRight never truncate, so a value longer than its
-            /// width widens the column. An exception ends the list early, so the line gets fewer
-            /// columns rather than failing.
+            /// width widens the column. An exception is passed on to the caller, so no short line
+            /// is produced.
             /// </summary>
             public List<string> DataSet()
             {
@@ -221,7 +221,7 @@ namespace ExternalLink
                     list.Add(this.データタイプ.ToString("00"));
                     list.Add(this.データ状態.ToString());
                     // The chassis number is padded to 18 characters before quoting. A null chassis
-                    // number throws here and leaves only two columns.
+                    // number throws here.
                     list.Add(RapCharSet(this.車台番号.PadRight(18)));
                     list.Add(this.自動車登録番号.DataSet());
                     list.Add(this.プレートNo.ToString().PadLeft(4));
@@ -236,6 +236,7 @@ namespace ExternalLink
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 return list;
             }
