@@ -68,6 +68,7 @@ namespace IDIS2015.Tests.ExternalLink
                     Assert.Equal(6, sent.Length);
                     Assert.StartsWith("received control=0 seq=0 code=502000", sent[0]);
                     Assert.Contains("data=[0011234512343", sent[1]);             // 結果2: order, plate
+                    Assert.Contains("123450001", sent[2]);                        // 結果3: type and category number
                     Assert.StartsWith("received control=1 seq=4 ", sent[4]);
                     Assert.Contains("code=10A000", sent[5]);
                 }
