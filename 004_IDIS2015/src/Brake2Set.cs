@@ -179,8 +179,21 @@ namespace IDIS2015
                                 labelSumIndicateTV,
                                 "00");
             });
-            // No input entry is added for "10", so the ordinary-vehicle main brake check box can
-            // receive the cursor but cannot be toggled from this screen.
+            // The ordinary-vehicle main brake check box is toggled with the OK key.
+            inputAction.Add("10", (rData) =>
+            {
+                // 簡易モードでかつ簡易アイテム以外
+                if (easy && !pForm.Info.Brake2Set.ロック.総和.主ブレーキ.許可.簡易)
+                {
+                    return;
+                }
+                if (rData.Key == "OK")
+                {
+                    pictureBoxNorMain.Image = pictureBoxNorMain.Image == null
+                            ? pForm.ElementI.CheckON
+                            : null;
+                }
+            });
             inputAction.Add("11", (rData) =>
             {
                 // 簡易モードでかつ簡易アイテム以外

@@ -72,6 +72,32 @@ namespace IDIS2015.Tests.Program
             Assert.Equal(2000, set.原点復帰.保持.時間);
         }
 
+        /// <summary>The brake settings page 2 (07): OK on the ordinary vehicle's main brake lock (→) turns it over, 確定 stores it.</summary>
+        [Fact]
+        public void Settings_Brake2MainBrakeLockIsStored()
+        {
+            var xml = new Brake2Setting(p.Info.SettingDataPath);
+            string file = xml.GetFilePath(), saved = File.ReadAllText(file);
+            bool was = p.Info.Brake2Set.ロック.総和.主ブレーキ.許可.有無;
+            try
+            {
+                ToSettings();
+                Key(7, 14);
+                p.WaitFor(() => p.Form.ActivateControl == p.Form.Brake2S, 10);
+                Key(1);
+                p.WaitFor(() => Hears(p.Form.Brake2S), 10);
+                Key(6, 1, 19);
+                p.WaitFor(() => !Hears(p.Form.Brake2S), 10);
+                Assert.Equal(!was, ((Brake2Setting)xml.DeSerialize()).ロック.総和.主ブレーキ.許可.有無);
+            }
+            finally
+            {
+                File.WriteAllText(file, saved);
+                p.Run(() => p.Info.Brake2Set.ロック.総和.主ブレーキ.許可.有無 = was);
+                p.Form.SSelecter.ChangeFlg = false;
+            }
+        }
+
         /// <summary>
         /// The side slip standard page (↓ from the settings), the in-house range (→→→↓): ±9 mm/m lies outside the
         /// legal ±5 and is refused, ±2 is stored.
