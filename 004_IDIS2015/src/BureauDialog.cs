@@ -112,6 +112,10 @@ namespace IDIS2015
             // Old labels are dropped before refilling, so the list returned here is the only set
             // shown in column x.
             panelList[x].Controls.Clear();
+            if (labelList[x] != null)
+            {
+                labelList[x].ForEach(l => { var f = l.Font; l.Dispose(); f.Dispose(); });
+            }
             vals.ForEach(v =>
             {
                 // Every label starts at the same Location. LabelAdjust sets the real Top
