@@ -90,10 +90,9 @@ namespace IDIS2015
         /// </summary>
         public override void Enable()
         {
-            // && binds tighter than ||. The ai21複合店 setting alone therefore opens the calvalia dialog,
-            // whatever the edit mode or external state. Otherwise it opens only for a new entry
-            // (EditMode 0) with the dialog present and ExternalB.State of at least 1.
-            if ((pForm.ESelecter.EditMode == 0) && pForm.ai21Dialog != null && pForm.Info.ExternalB.State >= 1 || pForm.Info.ComputerSet.種類.設定 == "ai21複合店")
+            // The calvalia dialog opens only for a new entry (EditMode 0) with the dialog present,
+            // and then when ExternalB.State is at least 1 or the ai21複合店 setting is active.
+            if ((pForm.ESelecter.EditMode == 0) && pForm.ai21Dialog != null && (pForm.Info.ExternalB.State >= 1 || pForm.Info.ComputerSet.種類.設定 == "ai21複合店"))
             {
                 pForm.ai21Dialog.Indicate(ダイアログ.小,
                     () =>
