@@ -246,16 +246,16 @@ namespace IDIS2015
 			else
 			{
 				// Same category but a different lamp or side, as when selected on the tester
-				// itself.
+				// itself. A lamp the list does not hold leaves the current one.
 				LightSelect kLight = axisOrder[axisCount];
 
-				if(kLight.Kind != hData.Kind || kLight.LR != lr)
+				if((kLight.Kind != hData.Kind || kLight.LR != lr) && axisOrder.Exists(a => (a.Kind == hData.Kind && a.LR == lr)))
 					radioFlg = true;
 			}
 
 			if (changeFlg)
 			{
-				axisCount = axisOrder.FindIndex(a => (a.Kind == hData.Kind && a.LR == lr));
+				axisCount = Math.Max(0, axisOrder.FindIndex(a => (a.Kind == hData.Kind && a.LR == lr)));
 				stutsAction[stutsCount = 0].Invoke();
 
 				// A manually operated tester (not Auto) goes straight into measuring after the

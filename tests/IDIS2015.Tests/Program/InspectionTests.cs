@@ -152,6 +152,33 @@ namespace IDIS2015.Tests.Program
             Assert.Equal(180, car.ヘッドライト.結果.主灯.左.光度);
         }
 
+        /// <summary>
+        /// The tester reports no lamp (H0) for a vehicle with a running beam and fog lamps: the lamp list keeps the fog
+        /// lamps, whose right one is then measured.
+        /// </summary>
+        [Fact]
+        public void HeadLight_NoLampReportedKeepsTheFogLamps()
+        {
+            CarData car = MenuWith(c => { c.ヘッドライト.諸元.測定種別 = "Run2"; c.ヘッドライト.諸元.霧灯種別 = "JudgeOn"; });
+            Key(30, () => p.Form.HeadLightIc);
+            Key(1, () => p.Form.HeadLightE);
+            Key(19, () => p.Form.HeadLightT);
+            foreach (string state in new[] { "S", "N", "N" })
+            {
+                dev.Type("hlt H0 " + state + " 00180 +010 -005 100 R");
+                Thread.Sleep(500);
+            }
+            foreach (string state in new[] { "S", "N", "E" })
+            {
+                dev.Type("hlt H5 " + state + " 00150 +010 -005 100 R");
+                Thread.Sleep(500);
+            }
+            Keys(20);
+            p.WaitFor(() => p.Form.ActivateControl == p.Form.HeadLightIc, 20);
+
+            Assert.Equal(150, car.ヘッドライト.結果.霧灯.右.光度);
+        }
+
         /// <summary>CO/HC against the 1.0 % / 300 ppm rule: the analyzer's 0.50 % and 120 ppm.</summary>
         [Fact]
         public void CoHc_StoresTheAnalyzersReading()
