@@ -687,6 +687,7 @@ namespace IDIS2015
                 // Not part of LoadCheck or DelayLoad; it only runs when a caller starts it
                 // separately.
                 this.GPIOControl = new EmbeddedPC.GPIOController();
+                work = true;
                 if (this.GPIOControl.Opne(0) != 0)
                 {
                     work = false;
@@ -698,10 +699,6 @@ namespace IDIS2015
                 if (this.GPIOControl.GPIOPortSet(4, 0xff) != 0)
                 {
                     work = false;
-                }
-                else
-                {
-                    work = true;
                 }
 
             }
