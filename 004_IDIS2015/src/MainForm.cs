@@ -336,9 +336,11 @@ namespace IDIS2015
             }
             else
             {
-                // Assumes a page is active. A timer tick while ActivateControl is null throws
-                // NullReferenceException.
-                ActivateControl.ScrSaverShow();
+                // A timer tick while ActivateControl is null does nothing.
+                if (ActivateControl != null)
+                {
+                    ActivateControl.ScrSaverShow();
+                }
             }
         }
 
