@@ -270,7 +270,7 @@ namespace IDIS2015 {
             string tmp = tData.PadLeft(length);
             if (rData.Key == "クリア") {
                 if (rData.State == 0)
-                    tmp = tmp.Remove(tmp.Length - 1);
+                    tmp = tmp.Remove(tmp.Length - 1).Trim();
                 else
                     tmp = "";
             }
