@@ -313,7 +313,7 @@ namespace IDIS2015
             {
                 // The sign label and the start point text are combined back into one signed value.
                 // An empty start point saves as 0.
-                TempSideSlipSet.起点.保安基準 = サイスリ.GetValue(this.labelInOut.Text, this.labelPoin.Text);
+                TempSideSlipSet.起点.保安基準 = サイスリ.GetValue(this.labelInOut.Text, this.ValueFormat(this.labelPoin.Text));
             }
             else
             {
@@ -322,8 +322,8 @@ namespace IDIS2015
 
             if (!string.IsNullOrEmpty(this.labelRange.Text))
             {
-                // Convert.ToDecimal throws if the label holds text that is not a number.
-                TempSideSlipSet.範囲.保安基準 = Convert.ToDecimal(this.labelRange.Text);
+                // The label text is formatted and capped before conversion.
+                TempSideSlipSet.範囲.保安基準 = Convert.ToDecimal(this.ValueFormat(this.labelRange.Text));
             }
             else
             {
