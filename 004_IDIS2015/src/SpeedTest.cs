@@ -205,7 +205,7 @@ namespace IDIS2015
                         && axisOrder[axisCount] == "計"       //計測モード
                         && pForm.Info.CarD.スピード.設定.COHC走行測定.有無                   //COHC走行測定を行う
                         && pForm.Info.CarD.排出ガス.諸元.測定種別 == "COHC"     //COHCガソリン測定
-                        && cohcType.JudgeNoConnect()
+                        && !cohcType.JudgeNoConnect()
                         && !cohcType.Name.Contains("Manual");                               //マニュアル測定でない
                     if (cohcValue.測定有無)
                     {

@@ -127,6 +127,31 @@ namespace IDIS2015.Tests.Program
             Assert.Equal(5, car.スピード.総合判定());
         }
 
+        /// <summary>
+        /// With the CO/HC running measurement set (the speed settings, the vehicle's 設定), the speed test also stores
+        /// the connected analyzer's 0.50 % and 120 ppm.
+        /// </summary>
+        [Fact]
+        public void Speed_StoresTheAnalyzersRunningReading()
+        {
+            CarData car = MenuWith(c => { c.スピード.諸元.検出軸 = "FF"; c.スピード.諸元.規制 = 2; c.排出ガス.諸元.測定種別 = "COHC"; });
+            p.Info.SpeedSet.COHC走行測定.有無 = true;
+            dev.Type("speed 0385");
+            dev.Type("gas 0050 00120");
+            try
+            {
+                RollerTest(29, () => p.Form.SpeedIc, () => p.Form.SpeedE, () => p.Form.SpeedT);
+            }
+            finally
+            {
+                dev.Type("gas off");
+                p.Info.SpeedSet.COHC走行測定.有無 = false;
+            }
+            Assert.True(car.排出ガス.結果.COHC走行測定.測定有無);
+            Assert.Equal(0.50m, car.排出ガス.結果.COHC走行測定.CO);
+            Assert.Equal(120, car.排出ガス.結果.COHC走行測定.HC);
+        }
+
         /// <summary>The two-lamp running beam, right then left, as the headlight tester reports them.</summary>
         [Fact]
         public void HeadLight_StoresBothLamps()
