@@ -518,7 +518,7 @@ namespace IDIS2015
                     // StringSet edits the text from the key that was pressed. The string code and
                     // the two number arguments differ per item and must match the item being
                     // edited.
-                    this.labelKeepV.Text = StringSet(rData, "02", labelKeepV.Text, 1, 3);
+                    this.labelKeepV.Text = StringSet(rData, "00", labelKeepV.Text, 1, 3);
                     return;
                 });
 
