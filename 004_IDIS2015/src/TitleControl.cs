@@ -128,7 +128,8 @@ namespace IDIS2015
                 case "OK":
                     // When connected, the steps are reset, confirm, raise the lift, lock the
                     // bogie, then open the menu. The key receiver is off throughout, and is put
-                    // back when the reset fails, the answer is not OK, or the lift fails.
+                    // back when the reset fails, the answer is not OK, or the lift or the bogie
+                    // lock fails.
                     if (pForm.Info.BsType.JudgeNoConnect() == false && pForm.Info.BsType.Connect)
                     {
                         pForm.Info.RemoteControl.ToSub(RemoteDataReceive);
@@ -157,6 +158,10 @@ namespace IDIS2015
                                                                         if (tt == true.ToString())
                                                                         {
                                                                             MnueView();
+                                                                        }
+                                                                        else
+                                                                        {
+                                                                            pForm.Info.RemoteControl.ToAdd(RemoteDataReceive);
                                                                         }
                                                                     });
                                                             }
