@@ -248,7 +248,7 @@ namespace IDIS2015
                     // Readings are stopped and remote keys are detached from this screen before
                     // the dialog takes over, so the board and remote do not feed both at once.
                     ReceiveStop();
-                    pForm.Info.MainBordControl.To(bc.TestDataReceive);
+                    pForm.Info.MainBordControl.ToSub(bc.TestDataReceive);
                     pForm.Info.RemoteControl.ToSub(bc.RemoteDataReceive);
                     return "";
                 },
