@@ -62,9 +62,8 @@ namespace TCPCommunication
                         {
                             //受信データの先頭文字、終端文字列の判定処理
                             int idx1 = cExs.Sb.ToString().IndexOf(this.starter);
-                            // The terminator is searched from the start of the text, not after the
-                            // starter, so an earlier stray terminator cuts the message short.
-                            int idx2 = cExs.Sb.ToString().IndexOf(this.terminator);
+                            // The terminator is searched after the starter.
+                            int idx2 = idx1 >= 0 ? cExs.Sb.ToString().IndexOf(this.terminator, idx1 + this.starter.Length) : -1;
 
                             if (idx1 >= 0)
                             {
