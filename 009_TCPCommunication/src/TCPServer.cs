@@ -42,6 +42,7 @@ namespace TCPCommunication
         }
         public void AcceptCallback(IAsyncResult ar)
         {
+            if (!ReferenceEquals(ar.AsyncState, listener)) return;
             try
             {
                 TcpListener l = (TcpListener)ar.AsyncState;
@@ -59,7 +60,7 @@ namespace TCPCommunication
                         ClientEx.BufferSize,
                         new AsyncCallback(ReadCallback),
                         c);
-                    clients.Add(c);
+                    lock (clients) { clients.Add(c); }
                     if (ToState != null)
                     {
                         ToState("接続", clients);
@@ -93,7 +94,7 @@ namespace TCPCommunication
         protected void ClientEscape(ClientEx cEx)
         {
             cEx.Dispose();
-            clients.Remove(cEx);
+            lock (clients) { clients.Remove(cEx); }
             if (ToState != null)
             {
                 ToState("受信", clients);
@@ -103,17 +104,29 @@ namespace TCPCommunication
         {
             try
             {
-                // Only connected clients receive the data, serialized once for each; an exception
-                // on any one disconnects every client.
-                foreach (ClientEx c in clients.Where(c => c.Client != null && c.Client.Connected))
+                // Only connected clients receive the data, serialized once for each; a client whose
+                // write cannot start is dropped alone, a serialization failure disconnects every client.
+                List<ClientEx> targets;
+                lock (clients)
+                {
+                    targets = clients.Where(c => c.Client != null && c.Client.Connected).ToList();
+                }
+                foreach (ClientEx c in targets)
                 {
                     byte[] buff = data.ByteConvert();
-                    c.Client.GetStream().BeginWrite(
-                        buff,
-                        0,
-                        buff.Length,
-                        new AsyncCallback(SendCallback),
-                        c);
+                    try
+                    {
+                        c.Client.GetStream().BeginWrite(
+                            buff,
+                            0,
+                            buff.Length,
+                            new AsyncCallback(SendCallback),
+                            c);
+                    }
+                    catch (Exception)
+                    {
+                        ClientEscape(c);
+                    }
                 }
             }
             catch (Exception)
@@ -134,7 +147,7 @@ namespace TCPCommunication
             }
             catch (Exception)
             {
-                Disconnect();
+                ClientEscape((ClientEx)ar.AsyncState);
             }
         }
         ~TCPServer()
@@ -165,11 +178,14 @@ namespace TCPCommunication
             }
             // Every client is disposed before the list is cleared, so no socket is left open
             // without a reference.
-            clients.ForEach(c =>
+            lock (clients)
             {
-                c.Dispose();
-            });
-            clients.Clear();
+                clients.ForEach(c =>
+                {
+                    c.Dispose();
+                });
+                clients.Clear();
+            }
         }
     }
 }
