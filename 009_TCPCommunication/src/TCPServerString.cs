@@ -66,9 +66,9 @@ namespace TCPCommunication
                         {
                             //受信データの先頭文字、終端文字列の判定処理
                             int idx1 = cExs.Sb.ToString().IndexOf(this.starter);
-                            // The terminator is searched from the start of the text, so one
-                            // earlier than the starter ends the message early.
-                            int idx2 = cExs.Sb.ToString().IndexOf(this.terminator);
+                            // The terminator is searched from the starter onward, so one
+                            // earlier than the starter is not taken as the message end.
+                            int idx2 = cExs.Sb.ToString().IndexOf(this.terminator, Math.Max(idx1, 0));
 
                             if (idx1 >= 0)
                             {

@@ -77,6 +77,25 @@ namespace IDIS2015.Tests.Serial
             });
         }
 
+        [Fact]
+        public void CSPhotoFrameAfterAStrayTerminatorIsStillRead()
+        {
+            var server = new CSPhotoServer();
+            var client = new CSPhotoClient();
+            var atServer = new BlockingCollection<BaseData>();
+            var atClient = new BlockingCollection<BaseData>();
+            server.ToDelivery = (c, d) => atServer.Add(d);
+            client.ToDelivery = atClient.Add;
+            OnLoopback(server, client, () =>
+            {
+                client.DataSend(new StringData("ETX0STX撮影ETX"));
+                Assert.Equal("STX撮影ETX", Assert.IsType<CSPhotoData>(Next(atServer)).AsData);
+
+                server.DataSend(new StringData("ETX0STX撮影ETX"));
+                Assert.Equal("STX撮影ETX", Assert.IsType<CSPhotoData>(Next(atClient)).AsData);
+            });
+        }
+
         private class ServerRecord : BaseData
         {
             private readonly string code;
