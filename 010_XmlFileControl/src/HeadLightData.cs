@@ -495,7 +495,7 @@ namespace XmlFileControl
             // The sub lamps count only for "Run4".
             int 副灯光度和 = this.諸元.測定種別 == "Run4" ? this.結果.副灯.光度和() : 0;
 
-            int 最高光度 = 主灯光度和 + 副灯光度和;
+            int 最高光度 = (主灯光度和 + 副灯光度和) * 100;
 
             if (最高光度 <= this.基準.最高合計光度.保安基準 && 最高光度 <= this.基準.最高合計光度.社内基準)
             {

@@ -81,5 +81,24 @@ namespace IDIS2015.Tests.CommData
 
             Assert.Equal(grade, gas.オパシ判定(tVal));
         }
+
+        [Theory]
+        // 最高合計光度: legal 430000, in-house 400000 cd; readings are kept in hundreds of cd. Run4 adds the sub lamps.
+        [InlineData("Run2", 1500, 1500, 0, 5)]   // 300000
+        [InlineData("Run2", 2100, 2050, 0, 3)]   // 415000
+        [InlineData("Run2", 2200, 2200, 0, 2)]   // 440000
+        [InlineData("Run4", 1500, 1500, 700, 2)] // 300000 + 140000
+        public void HeadlightTotalIsGradedInCandela(string kind, int left, int right, int sub, int grade)
+        {
+            var hd = new HeadLightData { 基準 = new HeadLightStandard() };
+            hd.基準.最高合計光度 = new StandarIntValue { 保安基準 = 430000, 社内基準 = 400000 };
+            hd.諸元.測定種別 = kind;
+            hd.結果.主灯.左 = new LRHeadLightResult { 測定有無 = true, 光度 = left };
+            hd.結果.主灯.右 = new LRHeadLightResult { 測定有無 = true, 光度 = right };
+            hd.結果.副灯.左 = new LRHeadLightResult { 測定有無 = true, 光度 = sub };
+            hd.結果.副灯.右 = new LRHeadLightResult { 測定有無 = true, 光度 = sub };
+
+            Assert.Equal(grade, hd.最高光度判定());
+        }
     }
 }
