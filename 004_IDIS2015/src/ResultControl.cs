@@ -105,7 +105,7 @@ namespace IDIS2015
                 {
                     //「検査復帰」「結果送信」は検査直後の状態に戻す
                     case "検査完了": case "結果送信": case "検査復帰":
-                        // Discards all edits by reloading the car data saved before the test from
+                        // Selects no vehicle by loading the blank one (NoNumber) from
                         // BeforeIDISCarDataPath, then returns to the menu.
                         pForm.Info.CarD = (CarData)pForm.Info.CarD.DeSerialize(pForm.Info.BeforeIDISCarDataPath, "NoNumber");
                         pForm.MenuC.View();
