@@ -5,8 +5,8 @@
 # Japanese Gothic font the forms are laid out for). Quitting the devices (quit or Ctrl-D) stops the program too.
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
-exe_dir=$root/004_IDIS2015/bin/Debug
-[ -f "$exe_dir/IDIS2015.exe" ] || dotnet build "$root/004_IDIS2015/IDIS2015.csproj"
+exe_dir=$root/IDIS2015/bin/Debug
+[ -f "$exe_dir/IDIS2015.exe" ] || dotnet build "$root/IDIS2015/IDIS2015.csproj"
 export SERIALPORT_DIR=${SERIALPORT_DIR:-/tmp/idis2015-ports}
 export MONO_IOMAP=all
 bash "$root/stubs/printer/setup.sh"

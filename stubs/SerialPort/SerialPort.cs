@@ -1,4 +1,4 @@
-// Stand-in for System.IO.Ports.SerialPort (System.dll) on Linux: only the members 008_SerialCommunication calls.
+// Stand-in for System.IO.Ports.SerialPort (System.dll) on Linux: only the members SerialCommunication calls.
 // It reads and writes a pseudo-terminal (a socat pty), raises DataReceived from its own thread once
 // ReceivedBytesThreshold bytes wait, and lists as port names the entries of the folder that the environment
 // variable SERIALPORT_DIR names (e.g. links COM1..COM6 to socat ptys).

@@ -2,7 +2,7 @@
 """Stands in for the inspection line's serial devices: the main board (メイン基盤), the headlight tester
 (ヘッドライト), the exhaust gas analyzer (CO/HC), the opacimeter (オパシ), the remote control receiver (リモコン)
 and the QR code reader (QR). Each is played on the device end of a pty pair (stubs/devices/start.sh makes them);
-the program opens the other end. Frames as in 001_CommunicationData / 008_SerialCommunication.
+the program opens the other end. Frames as in CommunicationData / SerialCommunication.
 
 All values come from standard input, one command a line (`help` lists them). The main board answers each
 request; while a side slip / brake / speed / wheelbase run is on it streams the last typed values; the gas

@@ -6,7 +6,7 @@
 # output folder (Out in /etc/cups/cups-pdf.conf, ${HOME}/PDF of the user who printed).
 # Usage: setup.sh [PrinterTypeMaster.xml]   (starts cupsd if it is not running)
 set -euo pipefail
-master=${1:-"$(cd "$(dirname "$0")/../.." && pwd)/004_IDIS2015/data/MasterData/PrinterTypeMaster.xml"}
+master=${1:-"$(cd "$(dirname "$0")/../.." && pwd)/IDIS2015/data/MasterData/PrinterTypeMaster.xml"}
 
 if ! lpstat -r 2>/dev/null | grep -q "is running"; then
   cupsd
