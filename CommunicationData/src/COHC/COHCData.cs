@@ -104,7 +104,7 @@ namespace CommunicationData.COHC
                         }
 
                         // Checked is true here even in subclasses whose extra bytes have not yet
-                        // been read; the subclass constructor then sets its own result.
+                        // been read; the subclass constructor clears it if they cannot be read.
                         Checked = true;
                     }
                     catch (Exception)

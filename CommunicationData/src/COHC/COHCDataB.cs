@@ -23,8 +23,8 @@ namespace CommunicationData.COHC
         public COHCDataB(Byte[] data, String _type)
             : base(data, _type)
         {
-            // Runs after the base constructor and overwrites its Checked, so a failure in the
-            // CO/HC parse is lost when these three bytes can be read.
+            // Runs after the base constructor and keeps its Checked, so a bad header or CO/HC
+            // stays unchecked.
             if (data.Length >= 16)
             {
                 try
@@ -32,7 +32,6 @@ namespace CommunicationData.COHC
                     Function = data[13];
                     Error1 = data[14];
                     State = data[15];
-                    Checked = true;
                 }
                 catch (Exception)
                 {

@@ -55,7 +55,7 @@ namespace CommunicationData.COHC
             {
                 try
                 {
-                    // Replaces the base Checked result in the same way as COHCDataB.
+                    // Keeps the base Checked result in the same way as COHCDataB.
                     CO2Data = CO2Convert(data.Skip(13).Take(4).ToArray());
                     AFRData = AFRConvert(data.Skip(17).Take(3).ToArray(), 10);
                     // Lambda uses the same 3-character field as AFR but in hundredths, e.g. "098"
@@ -66,7 +66,6 @@ namespace CommunicationData.COHC
                     Error1 = data[28];
                     Error2 = data[29];                    
                     State = data[30];
-                    Checked = true;
                 }
                 catch (Exception)
                 {
