@@ -97,12 +97,12 @@ namespace EmbeddedPC {
         /// GPIO出力 (出力する)
         /// </summary>
         /// <param name="port">ポート番号 0～7</param>
-        /// <param name="val">レベル Low＝0 High＝1</param>
+        /// <param name="val">レベル Low＝0 High＝255</param>
         /// <returns>エラー番号 0正常    0以外は※表参考</returns>
         public int GPIOOutput(byte port, byte val) {
         
-            // The level byte is passed to the driver unchanged, with no mapping between the
-            // constants and the driver's values.
+            // The level byte is passed to the driver unchanged; GPIO.Low and GPIO.High are the
+            // driver's values.
             return Ie86ApiSetGpio( port, val );
         }
 
@@ -111,7 +111,7 @@ namespace EmbeddedPC {
         /// GPIO入力(読み込み)
         /// </summary>
         /// <param name="port">ポート番号  0～7</param>
-        /// <param name="val">レベル 返り値  Low＝0 High＝1</param>
+        /// <param name="val">レベル 返り値  Low＝0 High＝255</param>
         /// <returns>エラー番号  0正常 0以外は※表参考</returns>
         public int GPIOInput(byte port, ref byte val) {
         
@@ -131,7 +131,7 @@ namespace EmbeddedPC {
             /// </summary>
             public const byte 出力 = 255;
             public const byte Low = 0;
-            public const byte High = 1;
+            public const byte High = 255;
 
             /// <summary>
             /// Compare every return value against this.

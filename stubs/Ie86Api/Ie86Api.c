@@ -4,14 +4,15 @@
  * finds it for DllImport("Ie86Api.dll").
  *
  * Exports the five functions GPIOController imports. Port modes and levels are kept in memory
- * (8 ports, as on the LJ MI option). Every call returns 0, the driver's "no error" (GPIO.正常),
+ * (8 ports, as on the LJ MI option); a level is 0 (Low) or 255 (High), and any other value written leaves
+ * the pin low. Every call returns 0, the driver's "no error" (GPIO.正常),
  * except a port number out of range or a call before Ie86ApiOpen, which return 1.
  */
 #define PORTS 8
 
 static int opened;
 static unsigned char modes[PORTS];  /* 0: input, 255: output */
-static unsigned char levels[PORTS];
+static unsigned char levels[PORTS]; /* 0: low, 255: high */
 
 int Ie86ApiOpen(unsigned int wait_time)
 {
@@ -36,7 +37,7 @@ int Ie86ApiSetGpioMode(unsigned char port, unsigned char mode)
 int Ie86ApiSetGpio(unsigned char port, unsigned char val)
 {
     if (!opened || port >= PORTS) return 1;
-    levels[port] = val;
+    levels[port] = (val == 255) ? 255 : 0;
     return 0;
 }
 
