@@ -39,8 +39,8 @@ namespace IDIS2015
             inputAction.Add("34", delegate (RemoteData rData) { labelCutOffRightLeftV2.Text = StringSet(rData, "34", labelCutOffRightLeftV2.Text, 2, 1); }); //止め_右_左V2
             inputAction.Add("35", delegate (RemoteData rData) { labelCutOffRightRightV2.Text = StringSet(rData, "35", labelCutOffRightRightV2.Text, 2, 1); }); //止め_右_右V2
 
-            // High-beam entries start here at 41/61 and follow the same pattern. The sign handling
-            // for each flag label resets only its own value label.
+            // Entries with a cut-off line start here at 41/61 and follow the same pattern. The sign
+            // handling for each flag label resets only its own value label.
             inputAction.Add("41", delegate (RemoteData rData) { if (!easy) ListValueSet(rData, 基準値画面.上下コンテキスト.UDList, labelCutHighUnderFlgV1, "41", (x) => { labelCutHighUnderFlgV1.Text = (x != "符号なし") ? labelCutHighUnderFlgV1.Text : ""; labelCutHighUnderV1.Text = (x != "符号なし") ? labelCutHighUnderV1.Text : "0.0"; }); });
             inputAction.Add("42", delegate (RemoteData rData) { if (!easy) ListValueSet(rData, 基準値画面.上下コンテキスト.UDList, labelCutHighOverFlgV1, "42", (x) => { labelCutHighOverFlgV1.Text = (x != "符号なし") ? labelCutHighOverFlgV1.Text : ""; labelCutHighOverV1.Text = (x != "符号なし") ? labelCutHighOverV1.Text : "0.0"; }); });
             inputAction.Add("43", delegate (RemoteData rData) { if (!easy) ListValueSet(rData, 基準値画面.上下コンテキスト.UDList, labelCutLowUnderFlgV1, "43", (x) => { labelCutLowUnderFlgV1.Text = (x != "符号なし") ? labelCutLowUnderFlgV1.Text : ""; labelCutLowUnderV1.Text = (x != "符号なし") ? labelCutLowUnderV1.Text : "0.0"; }); });
@@ -114,7 +114,7 @@ namespace IDIS2015
         /// <summary>
         /// Each check runs only if every check before it passed, so the first inconsistent pair
         /// stops validation and the method returns false. True is returned only when all six
-        /// low-beam checks and all seven high-beam checks pass.
+        /// checks without a cut-off line and all eight checks with one pass.
         /// </summary>
         protected override bool ValCheck()
         {
@@ -127,8 +127,8 @@ namespace IDIS2015
                             if (SignPlus("右", "", labelCutOffRightLeftFlgV1.Text, labelCutOffRightLeftV1.Text, labelCutOffRightLeftFlgV2.Text, labelCutOffRightLeftV2.Text)) // 右左
                                 if (SignPlus("右", "", labelCutOffRightRightFlgV1.Text, labelCutOffRightRightV1.Text, labelCutOffRightRightFlgV2.Text, labelCutOffRightRightV2.Text)) // 右右
                                 {
-                                    // High-beam checks begin only after every low-beam check has
-                                    // passed, so a low-beam error is reported first.
+                                    // The cut-off line checks begin only after every check without
+                                    // one has passed, so an error there is reported first.
                                     if (InpValCheck(labelCutLumV1.Text, pForm.Info.HltType.MaxMemory.Low.ToString(), labelCutLumV2.Text)) // 輝度
                                         if (SignPlus(labelCutLowUnderFlgV1.Text, labelCutLowUnderV1.Text, labelCutHighUnderFlgV1.Text, labelCutHighUnderV1.Text, labelCutHighUnderFlgV2.Text, labelCutHighUnderV2.Text)) // 上下
                                             if (SignPlus(labelCutLowOverFlgV1.Text, labelCutLowOverV1.Text, labelCutHighOverFlgV1.Text, labelCutHighOverV1.Text, labelCutHighOverFlgV2.Text, labelCutHighOverV2.Text)) // 上上
