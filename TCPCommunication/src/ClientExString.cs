@@ -13,6 +13,10 @@ namespace TCPCommunication
         /// </summary>
         public StringBuilder Sb { get; set; }
         /// <summary>
+        /// 受信バイト列のデコーダ
+        /// </summary>
+        public Decoder Decoder { get; set; }
+        /// <summary>
         /// インスタンスを初期化する
         /// </summary>
         public override void Rest()
@@ -20,6 +24,8 @@ namespace TCPCommunication
             base.Rest();
             // A fresh builder on reset discards half-received text from the previous connection.
             this.Sb = new StringBuilder();
+            // A fresh decoder likewise drops half a character left from the previous connection.
+            this.Decoder = Encoding.Unicode.GetDecoder();
         }
 
         /// <summary>

@@ -54,9 +54,9 @@ namespace TCPCommunication
                     int read = cExs.Client.GetStream().EndRead(ar);
                     if (read > 0)
                     {
-                        // Bytes are decoded read by read, so a character split across two reads
-                        // decodes wrongly; UTF-16 needs an even byte count.
-                        cExs.Sb.Append(Encode(cExs.Buffer, 0, read));
+                        // The connection's decoder carries a character split across two reads
+                        // over to the next one.
+                        cExs.Sb.Append(Encode(cExs.Decoder, cExs.Buffer, 0, read));
 
                         while (cExs.Sb.Length > 0)
                         {
@@ -110,15 +110,17 @@ namespace TCPCommunication
         /// <summary>
         /// 文字コード変換
         /// </summary>
+        /// <param name="decoder">接続のデコーダ</param>
         /// <param name="bytes">バイト列配列</param>
         /// <param name="index">先頭位置</param>
         /// <param name="count">バイト数</param>
         /// <returns>変換文字列</returns>
-        protected virtual string Encode(byte[] bytes, int index, int count)
+        protected virtual string Encode(Decoder decoder, byte[] bytes, int index, int count)
         {
-            // Incoming text is read as UTF-16 little-endian; subclasses override this for other
-            // encodings.
-            return Encoding.Unicode.GetString(bytes, index, count);
+            // Incoming text is read as UTF-16 little-endian by the connection's decoder, which keeps
+            // a character split between reads until its second byte arrives.
+            char[] chars = new char[decoder.GetCharCount(bytes, index, count)];
+            return new string(chars, 0, decoder.GetChars(bytes, index, count, chars, 0));
         }
 
         /// <summary>

@@ -60,7 +60,7 @@ namespace TCPCommunication
 
                     if (read > 0)
                     {
-                        cExs.Sb.Append(Encode(cExs.Buffer, 0, read));
+                        cExs.Sb.Append(Encode(cExs.Decoder, cExs.Buffer, 0, read));
 
                         while (cExs.Sb.Length > 0)
                         {
@@ -113,14 +113,17 @@ namespace TCPCommunication
         /// <summary>
         /// 文字コード変換
         /// </summary>
+        /// <param name="decoder">接続のデコーダ</param>
         /// <param name="bytes">バイト列配列</param>
         /// <param name="index">先頭位置</param>
         /// <param name="count">バイト数</param>
         /// <returns>変換文字列</returns>
-        protected virtual string Encode(byte[] bytes, int index, int count)
+        protected virtual string Encode(System.Text.Decoder decoder, byte[] bytes, int index, int count)
         {
-            // UTF-16 decoding per read assumes each read ends on a whole character.
-            return System.Text.Encoding.Unicode.GetString(bytes, index, count);
+            // The connection's UTF-16 decoder keeps a character split between reads until its
+            // second byte arrives.
+            char[] chars = new char[decoder.GetCharCount(bytes, index, count)];
+            return new string(chars, 0, decoder.GetChars(bytes, index, count, chars, 0));
         }
 
         /// <summary>

@@ -96,6 +96,37 @@ namespace IDIS2015.Tests.Serial
             });
         }
 
+        private class RawBytes : ByteData
+        {
+            public RawBytes(byte[] bytes) : base(bytes) { }
+            public override byte[] ByteConvert() => AsData;
+        }
+
+        [Fact]
+        public void CSPhotoFrameSplitInsideACharacterIsReadWhole()
+        {
+            var server = new CSPhotoServer();
+            var client = new CSPhotoClient();
+            var atServer = new BlockingCollection<BaseData>();
+            var atClient = new BlockingCollection<BaseData>();
+            server.ToDelivery = (c, d) => atServer.Add(d);
+            client.ToDelivery = atClient.Add;
+            // 7 bytes end between the two bytes of 撮; the pause lets each half arrive as its own read
+            byte[] frame = Encoding.Unicode.GetBytes("STX撮影ETX");
+            OnLoopback(server, client, () =>
+            {
+                client.DataSend(new RawBytes(frame.Take(7).ToArray()));
+                Thread.Sleep(200);
+                client.DataSend(new RawBytes(frame.Skip(7).ToArray()));
+                Assert.Equal("STX撮影ETX", Assert.IsType<CSPhotoData>(Next(atServer)).AsData);
+
+                server.DataSend(new RawBytes(frame.Take(7).ToArray()));
+                Thread.Sleep(200);
+                server.DataSend(new RawBytes(frame.Skip(7).ToArray()));
+                Assert.Equal("STX撮影ETX", Assert.IsType<CSPhotoData>(Next(atClient)).AsData);
+            });
+        }
+
         private class ServerRecord : BaseData
         {
             private readonly string code;
