@@ -365,9 +365,10 @@ namespace IDIS2015
                 }
             }
 
-            // This runs for every checked frame, so the error text overwrites any message set
-            // above for the same frame.
-            pForm.SMessageBar.MessageChange(排出ガス.オパシエラー表示[recvData.ERR]);
+            // An error code's text replaces the message for every checked frame; the normal codes
+            // have no entry (null), so they leave the prompt or status detail shown.
+            if (排出ガス.オパシエラー表示[recvData.ERR] != null)
+                pForm.SMessageBar.MessageChange(排出ガス.オパシエラー表示[recvData.ERR]);
         }
         //粒子状物質制御データ送信
         protected byte[] DataSend()

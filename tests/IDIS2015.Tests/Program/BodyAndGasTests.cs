@@ -130,6 +130,30 @@ namespace IDIS2015.Tests.Program
             Assert.Equal(5, car.排出ガス.オパシ判定());
         }
 
+        /// <summary>
+        /// While the meter streams frames of no error (ERR '0'), the probe-set prompt the first one leads to stays on the
+        /// message bar.
+        /// </summary>
+        [Fact]
+        public void Opacity_PromptStaysWhileTheMeterStreams()
+        {
+            MenuWith(c => { c.排出ガス.諸元.測定種別 = "Opashi"; c.排出ガス.諸元.規制 = 1; });
+            dev.Type("opa 00.30 0 0");
+            try
+            {
+                Thread.Sleep(1500);
+                GasTest(() => p.Form.OpashiT);
+                Thread.Sleep(1500);
+                Assert.Same(排出ガス.メッセージ.オパシ.プローブセット, Ui(() => p.Form.SMessageBar.ActiveMsg));
+                Keys(2);
+                p.WaitFor(() => p.Form.ActivateControl != p.Form.OpashiT, 20);
+            }
+            finally
+            {
+                dev.Type("opa off");
+            }
+        }
+
         /// <summary>The carbon meter's readings are typed: 36, 41 and 45 % average 41, over the 40 % rule (2).</summary>
         [Fact]
         public void Carbon_TypedValuesTheirAverageAndJudgement()
