@@ -391,11 +391,12 @@ namespace IDIS2015 {
             pForm.Info.ComputerSet.送信許可.不合格時.有無 = ((labelFailureV.Text == "有効") ? true : false);
 
             // 集計起動情報
+            // Copies are stored, so this screen's objects stay its own after 確定.
             if (accessPointMulti) {
-                pForm.Info.ai21MultiSet.接続先 = connections;
+                pForm.Info.ai21MultiSet.接続先 = connections.Select(c => new IPInformationEx(c)).ToList();
                 pForm.Info.ai21MultiSet.Serialize();
             } else {
-                pForm.Info.ComputerSet.接続先 = connection;
+                pForm.Info.ComputerSet.接続先 = new IPInformation(connection);
             }
 
             pForm.Info.ComputerSet.Serialize();
@@ -443,9 +444,10 @@ namespace IDIS2015 {
             accessPointMulti = (kind == "ai21複合店");
             panelShop.Visible = accessPointMulti;
 
-            // The list is copied, so adding or deleting shops only changes this screen's copy. The
-            // stored list is replaced only when FileValueSet assigns the copy back.
-            connections = new List<IPInformationEx>(pForm.Info.ai21MultiSet.接続先);
+            // The list and its entries are copied, so adding, deleting or editing shops only changes
+            // this screen's copies. The stored ones are replaced only when FileValueSet assigns
+            // copies of them back.
+            connections = pForm.Info.ai21MultiSet.接続先.Select(c => new IPInformationEx(c)).ToList();
 
             // AI21複合店の時
             if (accessPointMulti) {
@@ -463,8 +465,8 @@ namespace IDIS2015 {
                 // 店舗番号
                 ShopNoSet(((IPInformationEx)connection).店舗番号.設定);
             } else {
-                // CALVALIA(以外)
-                connection = pForm.Info.ComputerSet.接続先;
+                // CALVALIA(以外): a copy, so edits reach the stored setting only through FileValueSet
+                connection = new IPInformation(pForm.Info.ComputerSet.接続先);
             }
 
             // IP・ポート

@@ -23,9 +23,9 @@ namespace XmlFileControl
         }
         public IPInformationEx( IPInformationEx ipi ) :base(ipi)
         {
-            // Shares the same SettingStringValue instance as ipi, so changing one store number
-            // changes the other.
-            店舗番号 = ipi.店舗番号;
+            // Deep copy, as in the base: a new SettingStringValue, so the copy shares no instance
+            // with ipi.
+            店舗番号 = new SettingStringValue(ipi.店舗番号);
         }
     }
 }

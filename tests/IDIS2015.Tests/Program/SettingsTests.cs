@@ -99,6 +99,38 @@ namespace IDIS2015.Tests.Program
         }
 
         /// <summary>
+        /// The PC link page (15) with calvalia: the connection's first IP octet (↓↓→) edited to 9 and left with 戻る
+        /// is dropped; the stored connection keeps its address.
+        /// </summary>
+        [Fact]
+        public void Settings_ComputerConnectionEditLeftWithBackIsDropped()
+        {
+            var xml = new ComputerSetting(p.Info.SettingDataPath);
+            string file = xml.GetFilePath(), saved = File.ReadAllText(file);
+            string ip = p.Info.ComputerSet.接続先.IP.設定;
+            try
+            {
+                p.Run(() => p.Info.ComputerSet.種類.設定 = "calvalia");
+                ToSettings();
+                Key(8, 12);
+                p.WaitFor(() => p.Form.ActivateControl == p.Form.CompS, 10);
+                Key(1);
+                p.WaitFor(() => Hears(p.Form.CompS), 10);
+                Key(4, 4, 6, 16);
+                p.WaitFor(() => Text(p.Form.CompS, "labelIPV1") == "9", 10);
+                Key(2);
+                p.WaitFor(() => !Hears(p.Form.CompS), 10);
+                Assert.Equal(ip, p.Info.ComputerSet.接続先.IP.設定);
+            }
+            finally
+            {
+                File.WriteAllText(file, saved);
+                p.Run(() => p.Info.ComputerSet = (ComputerSetting)xml.DeSerialize());
+                p.Form.SSelecter.ChangeFlg = false;
+            }
+        }
+
+        /// <summary>
         /// The side slip standard page (↓ from the settings), the in-house range (→→→↓): ±9 mm/m lies outside the
         /// legal ±5 and is refused, ±2 is stored.
         /// </summary>
