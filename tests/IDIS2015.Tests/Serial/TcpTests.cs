@@ -57,8 +57,8 @@ namespace IDIS2015.Tests.Serial
             }
         }
 
-        [Fact]
-        public void CSPhotoServerAndClient_ExchangeFramesOnLoopback()
+        /// <summary>A CSPhoto server and client on loopback (OnLoopback); the frames each receives go to its own queue.</summary>
+        private static void OnCSPhotoLoopback(Action<CSPhotoServer, CSPhotoClient, BlockingCollection<BaseData>, BlockingCollection<BaseData>> exchange)
         {
             var server = new CSPhotoServer();
             var client = new CSPhotoClient();
@@ -66,7 +66,13 @@ namespace IDIS2015.Tests.Serial
             var atClient = new BlockingCollection<BaseData>();
             server.ToDelivery = (c, d) => atServer.Add(d);
             client.ToDelivery = atClient.Add;
-            OnLoopback(server, client, () =>
+            OnLoopback(server, client, () => exchange(server, client, atServer, atClient));
+        }
+
+        [Fact]
+        public void CSPhotoServerAndClient_ExchangeFramesOnLoopback()
+        {
+            OnCSPhotoLoopback((server, client, atServer, atClient) =>
             {
                 var frame = new CSPhotoData { 検査名 = CSPhoto.検査名.ブレーキ, 検査種類 = CSPhoto.検査種類.主, 検査軸 = "01" };
                 server.DataSend(frame);
@@ -80,13 +86,7 @@ namespace IDIS2015.Tests.Serial
         [Fact]
         public void CSPhotoFrameAfterAStrayTerminatorIsStillRead()
         {
-            var server = new CSPhotoServer();
-            var client = new CSPhotoClient();
-            var atServer = new BlockingCollection<BaseData>();
-            var atClient = new BlockingCollection<BaseData>();
-            server.ToDelivery = (c, d) => atServer.Add(d);
-            client.ToDelivery = atClient.Add;
-            OnLoopback(server, client, () =>
+            OnCSPhotoLoopback((server, client, atServer, atClient) =>
             {
                 client.DataSend(new StringData("ETX0STX撮影ETX"));
                 Assert.Equal("STX撮影ETX", Assert.IsType<CSPhotoData>(Next(atServer)).AsData);
@@ -105,15 +105,9 @@ namespace IDIS2015.Tests.Serial
         [Fact]
         public void CSPhotoFrameSplitInsideACharacterIsReadWhole()
         {
-            var server = new CSPhotoServer();
-            var client = new CSPhotoClient();
-            var atServer = new BlockingCollection<BaseData>();
-            var atClient = new BlockingCollection<BaseData>();
-            server.ToDelivery = (c, d) => atServer.Add(d);
-            client.ToDelivery = atClient.Add;
             // 7 bytes end between the two bytes of 撮; the pause lets each half arrive as its own read
             byte[] frame = Encoding.Unicode.GetBytes("STX撮影ETX");
-            OnLoopback(server, client, () =>
+            OnCSPhotoLoopback((server, client, atServer, atClient) =>
             {
                 client.DataSend(new RawBytes(frame.Take(7).ToArray()));
                 Thread.Sleep(200);
