@@ -33,7 +33,8 @@ namespace IDIS2015.Tests.Serial
         }
 
         /// <summary>
-        /// Connects the client to the server on a free loopback port and runs the exchange; the client leaves first,
+        /// Connects the client to the server on a free loopback port and, once both sides report the connection (the
+        /// client drops what it is given to send before), runs the exchange; the client leaves first,
         /// so that the server's read callback has dropped it before the server is disposed.
         /// </summary>
         private static void OnLoopback(TCPServer server, TCPClient client, Action exchange)
@@ -46,7 +47,7 @@ namespace IDIS2015.Tests.Serial
             {
                 server.Connect("127.0.0.1", port);
                 client.Connect("127.0.0.1", port);
-                Assert.True(connected.Wait(5000));
+                Assert.True(connected.Wait(5000) && SpinWait.SpinUntil(() => client.State == TCPBase.接続, 5000));
                 exchange();
             }
             finally
